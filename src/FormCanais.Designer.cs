@@ -3,11 +3,6 @@ namespace sw_concentrador_1wire_setup_tool
     partial class FormCanais
     {
         /// <summary>
-        /// Variável de designer necessária.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// Limpar os recursos que estão sendo usados.
         /// </summary>
         /// <param name="disposing">true se for necessário descartar os recursos gerenciados; caso contrário, false.</param>

@@ -68,6 +68,21 @@ namespace sw_concentrador_1wire_setup_tool
         private ToolStripMenuItem listaDeCartõesToolStripMenuItem;
         private ToolTip toolTipSetup;
 
+        public static FormSetup form = null;
+        public static SerialPort serial = new SerialPort();
+        public static List<ManualResetEvent> manualReset = new List<ManualResetEvent>();
+        List<byte> receivedDataList = new List<byte>();
+        Leaf232 leaf232 = new Leaf232();
+        IniParser.FileIniDataParser iniParser = new IniParser.FileIniDataParser();
+
+        // The child screens are created once and shown again on each opening.
+        public FormSaida formSaida = new FormSaida();
+        public FormCanais formCanais = new FormCanais();
+        public FormEvtAct formEvtAct = new FormEvtAct();
+        FormTeste formTeste = new FormTeste();
+        FormUpdate formUpdate;
+        FormCartoes formCartoes;
+
         public FormSetup()
         {
             InitializeComponent();

@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace sw_concentrador_1wire_setup_tool.Tests
+{
+    /// <summary>
+    /// Runs every test body on one UI thread, as the program runs on one, and answers the modal
+    /// windows the program opens: message boxes are recorded and closed, a form with a queued
+    /// answer gets it.
+    /// </summary>
+    static class Ui
+    {
+        static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
+        static readonly Dictionary<Type, Action<Form>> answers = new Dictionary<Type, Action<Form>>();
+        static readonly FieldInfo messageText = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+            ?.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+        static Exception answerError;
+
+        /// <summary>Texts of the message boxes shown during the current test.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() => { foreach (Action action in queue.GetConsumingEnumerable()) action(); });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Program.StartDataReceivedPump();
+        }
+
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            queue.Add(() =>
+            {
+                Messages.Clear();
+                answers.Clear();
+                answerError = null;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => Answer();
+                timer.Start();
+                try
+                {
+                    body();
+                    error = answerError;
+                }
+                catch (Exception x)
+                {
+                    error = x;
+                }
+                finally
+                {
+                    timer.Dispose();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Close();
+                    }
+                    done.Set();
+                }
+            });
+            if (!done.Wait(TimeSpan.FromMinutes(1)))
+            {
+                throw new TimeoutException("The UI thread did not finish the test within a minute.");
+            }
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        /// <summary>Answers the next showing of a form of type T.</summary>
+        public static void OnDialog<T>(Action<T> answer) where T : Form
+        {
+            answers[typeof(T)] = form => answer((T)form);
+        }
+
+        /// <summary>Lets the UI thread handle its pending messages for a while.</summary>
+        public static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Pumps until the condition holds or the time runs out.</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        static void Answer()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Visible) continue;
+                if (messageText != null && messageText.DeclaringType == form.GetType())
+                {
+                    Messages.Add((string)messageText.GetValue(form));
+                    form.Close();
+                }
+                else if (answers.TryGetValue(form.GetType(), out Action<Form> answer))
+                {
+                    answers.Remove(form.GetType());
+                    // Run after this tick, so that a message box the answer opens is answered too.
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            answer(form);
+                        }
+                        catch (Exception x)
+                        {
+                            answerError = answerError ?? x;
+                            form.Close();
+                        }
+                    }));
+                }
+            }
+        }
+
+        /// <summary>A field of the program's object, by its name in the code.</summary>
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>Clicks a button or menu item of the program's object, as the user does.</summary>
+        public static void Click(object owner, string name)
+        {
+            object item = Get<object>(owner, name);
+            if (item is ToolStripItem menuItem) menuItem.PerformClick();
+            else ((Button)item).PerformClick();
+        }
+
+        /// <summary>Calls a method of the program's object that no control reaches directly.</summary>
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        /// <summary>The main window as Program.Main creates it, shown.</summary>
+        public static FormSetup MainWindow()
+        {
+            FormSetup form = new FormSetup();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
