@@ -16,11 +16,11 @@ namespace sw_concentrador_1wire_setup_tool {
             // earlier load.
             Config config = new Config();
 
-            // Every numeric entry is first read with int.Parse and then narrowed to the field's
-            // width. If a lookup yields null, int.Parse throws ArgumentNullException. Text that is
-            // not an integer, such as "12.5" or "abc", throws FormatException, and a number beyond
-            // the int range throws OverflowException. Any of these ends the method before the
-            // return, so the caller gets no Config at all rather than a partly filled one.
+            // Every numeric entry is read as the type of its field: whole numbers through int.Parse
+            // and a cast to the field's width, the limits through decimal.Parse. If a lookup yields
+            // null, the parse throws ArgumentNullException. Text that is not a number, such as
+            // "abc", throws FormatException. Any of these ends the method before the return, so
+            // the caller gets no Config at all rather than a partly filled one.
             config.parameters.baudrate = (byte)(int.Parse(iniData["PARAMETROS"]["baudRate"]));
             config.parameters.protocolo = (byte)(int.Parse(iniData["PARAMETROS"]["protocolo"]));
             // The ignition debounce values go through ushort, so they are meant to lie in 0–65535.
@@ -40,100 +40,90 @@ namespace sw_concentrador_1wire_setup_tool {
             config.parameters.canal0Config = (byte)(int.Parse(iniData["PARAMETROS"]["canal0Config"]));
             config.parameters.canal0HabLeitPeriod = (byte)(int.Parse(iniData["PARAMETROS"]["canal0HabLeitPeriod"]));
             config.parameters.canal0HabModPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal0HabModPass"]));
-            // For channel 0, the period, the limits and the timeouts go through ushort, so they
-            // are meant to lie in 0–65535. For channels 1–6, the same fields go through byte, so
-            // they are meant to lie in 0–255. Keep this difference in mind when copying a channel
-            // block.
+            // On every channel the period and the timeouts are 16-bit, as on the wire.
             config.parameters.canal0Period = (ushort)(int.Parse(iniData["PARAMETROS"]["canal0Period"]));
-            // The limits pass through an integer before becoming decimal, so they only ever hold
-            // whole numbers. For example, canal0TempMax=40 loads as 40.0. An entry written as 40.5
-            // does not load at all, because int.Parse rejects it.
-            config.parameters.canal0TempMax = (decimal)(ushort)(int.Parse(iniData["PARAMETROS"]["canal0TempMax"]));
-            config.parameters.canal0TempMin = (decimal)(ushort)(int.Parse(iniData["PARAMETROS"]["canal0TempMin"]));
+            // The limits are decimals and keep their sign and fraction: canal0TempMin=-10.5 loads
+            // as -10.5.
+            config.parameters.canal0TempMax = decimal.Parse(iniData["PARAMETROS"]["canal0TempMax"]);
+            config.parameters.canal0TempMin = decimal.Parse(iniData["PARAMETROS"]["canal0TempMin"]);
             config.parameters.canal0TimeoutLogin = (ushort)(int.Parse(iniData["PARAMETROS"]["canal0TimeoutLogin"]));
             config.parameters.canal0TimeoutLogout = (ushort)(int.Parse(iniData["PARAMETROS"]["canal0TimeoutLogout"]));
             config.parameters.canal0TimeoutPass = (ushort)(int.Parse(iniData["PARAMETROS"]["canal0TimeoutPass"]));
             config.parameters.canal0TimeoutPeriodic = (ushort)(int.Parse(iniData["PARAMETROS"]["canal0TimeoutPeriodic"]));
-            // Humidity limits follow the same int-then-decimal path as temperature, so they also
-            // hold whole values only.
-            config.parameters.canal0UmidMax = (decimal)(ushort)(int.Parse(iniData["PARAMETROS"]["canal0UmidMax"]));
-            config.parameters.canal0UmidMin = (decimal)(ushort)(int.Parse(iniData["PARAMETROS"]["canal0UmidMin"]));
+            config.parameters.canal0UmidMax = decimal.Parse(iniData["PARAMETROS"]["canal0UmidMax"]);
+            config.parameters.canal0UmidMin = decimal.Parse(iniData["PARAMETROS"]["canal0UmidMin"]);
             config.parameters.canal1Config = (byte)(int.Parse(iniData["PARAMETROS"]["canal1Config"]));
             config.parameters.canal1HabLeitPeriod = (byte)(int.Parse(iniData["PARAMETROS"]["canal1HabLeitPeriod"]));
             config.parameters.canal1HabModPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal1HabModPass"]));
-            // From channel 1 onward the period is 8-bit. canal1Period=200 loads as 200.
-            config.parameters.canal1Period = (byte)(int.Parse(iniData["PARAMETROS"]["canal1Period"]));
-            // Same whole-number rule as channel 0, but through byte. canal1TempMax=40 loads as
-            // 40.0.
-            config.parameters.canal1TempMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal1TempMax"]));
-            config.parameters.canal1TempMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal1TempMin"]));
-            // Channel 1–6 timeouts are 8-bit, unlike channel 0's 16-bit timeouts.
-            config.parameters.canal1TimeoutLogin = (byte)(int.Parse(iniData["PARAMETROS"]["canal1TimeoutLogin"]));
-            config.parameters.canal1TimeoutLogout = (byte)(int.Parse(iniData["PARAMETROS"]["canal1TimeoutLogout"]));
-            config.parameters.canal1TimeoutPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal1TimeoutPass"]));
-            config.parameters.canal1TimeoutPeriodic = (byte)(int.Parse(iniData["PARAMETROS"]["canal1TimeoutPeriodic"]));
-            config.parameters.canal1UmidMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal1UmidMax"]));
-            config.parameters.canal1UmidMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal1UmidMin"]));
+            config.parameters.canal1Period = (ushort)(int.Parse(iniData["PARAMETROS"]["canal1Period"]));
+            config.parameters.canal1TempMax = decimal.Parse(iniData["PARAMETROS"]["canal1TempMax"]);
+            config.parameters.canal1TempMin = decimal.Parse(iniData["PARAMETROS"]["canal1TempMin"]);
+            config.parameters.canal1TimeoutLogin = (ushort)(int.Parse(iniData["PARAMETROS"]["canal1TimeoutLogin"]));
+            config.parameters.canal1TimeoutLogout = (ushort)(int.Parse(iniData["PARAMETROS"]["canal1TimeoutLogout"]));
+            config.parameters.canal1TimeoutPass = (ushort)(int.Parse(iniData["PARAMETROS"]["canal1TimeoutPass"]));
+            config.parameters.canal1TimeoutPeriodic = (ushort)(int.Parse(iniData["PARAMETROS"]["canal1TimeoutPeriodic"]));
+            config.parameters.canal1UmidMax = decimal.Parse(iniData["PARAMETROS"]["canal1UmidMax"]);
+            config.parameters.canal1UmidMin = decimal.Parse(iniData["PARAMETROS"]["canal1UmidMin"]);
             config.parameters.canal2Config = (byte)(int.Parse(iniData["PARAMETROS"]["canal2Config"]));
             config.parameters.canal2HabLeitPeriod = (byte)(int.Parse(iniData["PARAMETROS"]["canal2HabLeitPeriod"]));
             config.parameters.canal2HabModPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal2HabModPass"]));
-            config.parameters.canal2Period = (byte)(int.Parse(iniData["PARAMETROS"]["canal2Period"]));
-            config.parameters.canal2TempMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal2TempMax"]));
-            config.parameters.canal2TempMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal2TempMin"]));
-            config.parameters.canal2TimeoutLogin = (byte)(int.Parse(iniData["PARAMETROS"]["canal2TimeoutLogin"]));
-            config.parameters.canal2TimeoutLogout = (byte)(int.Parse(iniData["PARAMETROS"]["canal2TimeoutLogout"]));
-            config.parameters.canal2TimeoutPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal2TimeoutPass"]));
-            config.parameters.canal2TimeoutPeriodic = (byte)(int.Parse(iniData["PARAMETROS"]["canal2TimeoutPeriodic"]));
-            config.parameters.canal2UmidMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal2UmidMax"]));
-            config.parameters.canal2UmidMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal2UmidMin"]));
+            config.parameters.canal2Period = (ushort)(int.Parse(iniData["PARAMETROS"]["canal2Period"]));
+            config.parameters.canal2TempMax = decimal.Parse(iniData["PARAMETROS"]["canal2TempMax"]);
+            config.parameters.canal2TempMin = decimal.Parse(iniData["PARAMETROS"]["canal2TempMin"]);
+            config.parameters.canal2TimeoutLogin = (ushort)(int.Parse(iniData["PARAMETROS"]["canal2TimeoutLogin"]));
+            config.parameters.canal2TimeoutLogout = (ushort)(int.Parse(iniData["PARAMETROS"]["canal2TimeoutLogout"]));
+            config.parameters.canal2TimeoutPass = (ushort)(int.Parse(iniData["PARAMETROS"]["canal2TimeoutPass"]));
+            config.parameters.canal2TimeoutPeriodic = (ushort)(int.Parse(iniData["PARAMETROS"]["canal2TimeoutPeriodic"]));
+            config.parameters.canal2UmidMax = decimal.Parse(iniData["PARAMETROS"]["canal2UmidMax"]);
+            config.parameters.canal2UmidMin = decimal.Parse(iniData["PARAMETROS"]["canal2UmidMin"]);
             config.parameters.canal3Config = (byte)(int.Parse(iniData["PARAMETROS"]["canal3Config"]));
             config.parameters.canal3HabLeitPeriod = (byte)(int.Parse(iniData["PARAMETROS"]["canal3HabLeitPeriod"]));
             config.parameters.canal3HabModPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal3HabModPass"]));
-            config.parameters.canal3Period = (byte)(int.Parse(iniData["PARAMETROS"]["canal3Period"]));
-            config.parameters.canal3TempMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal3TempMax"]));
-            config.parameters.canal3TempMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal3TempMin"]));
-            config.parameters.canal3TimeoutLogin = (byte)(int.Parse(iniData["PARAMETROS"]["canal3TimeoutLogin"]));
-            config.parameters.canal3TimeoutLogout = (byte)(int.Parse(iniData["PARAMETROS"]["canal3TimeoutLogout"]));
-            config.parameters.canal3TimeoutPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal3TimeoutPass"]));
-            config.parameters.canal3TimeoutPeriodic = (byte)(int.Parse(iniData["PARAMETROS"]["canal3TimeoutPeriodic"]));
-            config.parameters.canal3UmidMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal3UmidMax"]));
-            config.parameters.canal3UmidMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal3UmidMin"]));
+            config.parameters.canal3Period = (ushort)(int.Parse(iniData["PARAMETROS"]["canal3Period"]));
+            config.parameters.canal3TempMax = decimal.Parse(iniData["PARAMETROS"]["canal3TempMax"]);
+            config.parameters.canal3TempMin = decimal.Parse(iniData["PARAMETROS"]["canal3TempMin"]);
+            config.parameters.canal3TimeoutLogin = (ushort)(int.Parse(iniData["PARAMETROS"]["canal3TimeoutLogin"]));
+            config.parameters.canal3TimeoutLogout = (ushort)(int.Parse(iniData["PARAMETROS"]["canal3TimeoutLogout"]));
+            config.parameters.canal3TimeoutPass = (ushort)(int.Parse(iniData["PARAMETROS"]["canal3TimeoutPass"]));
+            config.parameters.canal3TimeoutPeriodic = (ushort)(int.Parse(iniData["PARAMETROS"]["canal3TimeoutPeriodic"]));
+            config.parameters.canal3UmidMax = decimal.Parse(iniData["PARAMETROS"]["canal3UmidMax"]);
+            config.parameters.canal3UmidMin = decimal.Parse(iniData["PARAMETROS"]["canal3UmidMin"]);
             config.parameters.canal4Config = (byte)(int.Parse(iniData["PARAMETROS"]["canal4Config"]));
             config.parameters.canal4HabLeitPeriod = (byte)(int.Parse(iniData["PARAMETROS"]["canal4HabLeitPeriod"]));
             config.parameters.canal4HabModPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal4HabModPass"]));
-            config.parameters.canal4Period = (byte)(int.Parse(iniData["PARAMETROS"]["canal4Period"]));
-            config.parameters.canal4TempMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal4TempMax"]));
-            config.parameters.canal4TempMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal4TempMin"]));
-            config.parameters.canal4TimeoutLogin = (byte)(int.Parse(iniData["PARAMETROS"]["canal4TimeoutLogin"]));
-            config.parameters.canal4TimeoutLogout = (byte)(int.Parse(iniData["PARAMETROS"]["canal4TimeoutLogout"]));
-            config.parameters.canal4TimeoutPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal4TimeoutPass"]));
-            config.parameters.canal4TimeoutPeriodic = (byte)(int.Parse(iniData["PARAMETROS"]["canal4TimeoutPeriodic"]));
-            config.parameters.canal4UmidMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal4UmidMax"]));
-            config.parameters.canal4UmidMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal4UmidMin"]));
+            config.parameters.canal4Period = (ushort)(int.Parse(iniData["PARAMETROS"]["canal4Period"]));
+            config.parameters.canal4TempMax = decimal.Parse(iniData["PARAMETROS"]["canal4TempMax"]);
+            config.parameters.canal4TempMin = decimal.Parse(iniData["PARAMETROS"]["canal4TempMin"]);
+            config.parameters.canal4TimeoutLogin = (ushort)(int.Parse(iniData["PARAMETROS"]["canal4TimeoutLogin"]));
+            config.parameters.canal4TimeoutLogout = (ushort)(int.Parse(iniData["PARAMETROS"]["canal4TimeoutLogout"]));
+            config.parameters.canal4TimeoutPass = (ushort)(int.Parse(iniData["PARAMETROS"]["canal4TimeoutPass"]));
+            config.parameters.canal4TimeoutPeriodic = (ushort)(int.Parse(iniData["PARAMETROS"]["canal4TimeoutPeriodic"]));
+            config.parameters.canal4UmidMax = decimal.Parse(iniData["PARAMETROS"]["canal4UmidMax"]);
+            config.parameters.canal4UmidMin = decimal.Parse(iniData["PARAMETROS"]["canal4UmidMin"]);
             config.parameters.canal5Config = (byte)(int.Parse(iniData["PARAMETROS"]["canal5Config"]));
             config.parameters.canal5HabLeitPeriod = (byte)(int.Parse(iniData["PARAMETROS"]["canal5HabLeitPeriod"]));
             config.parameters.canal5HabModPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal5HabModPass"]));
-            config.parameters.canal5Period = (byte)(int.Parse(iniData["PARAMETROS"]["canal5Period"]));
-            config.parameters.canal5TempMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal5TempMax"]));
-            config.parameters.canal5TempMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal5TempMin"]));
-            config.parameters.canal5TimeoutLogin = (byte)(int.Parse(iniData["PARAMETROS"]["canal5TimeoutLogin"]));
-            config.parameters.canal5TimeoutLogout = (byte)(int.Parse(iniData["PARAMETROS"]["canal5TimeoutLogout"]));
-            config.parameters.canal5TimeoutPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal5TimeoutPass"]));
-            config.parameters.canal5TimeoutPeriodic = (byte)(int.Parse(iniData["PARAMETROS"]["canal5TimeoutPeriodic"]));
-            config.parameters.canal5UmidMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal5UmidMax"]));
-            config.parameters.canal5UmidMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal5UmidMin"]));
+            config.parameters.canal5Period = (ushort)(int.Parse(iniData["PARAMETROS"]["canal5Period"]));
+            config.parameters.canal5TempMax = decimal.Parse(iniData["PARAMETROS"]["canal5TempMax"]);
+            config.parameters.canal5TempMin = decimal.Parse(iniData["PARAMETROS"]["canal5TempMin"]);
+            config.parameters.canal5TimeoutLogin = (ushort)(int.Parse(iniData["PARAMETROS"]["canal5TimeoutLogin"]));
+            config.parameters.canal5TimeoutLogout = (ushort)(int.Parse(iniData["PARAMETROS"]["canal5TimeoutLogout"]));
+            config.parameters.canal5TimeoutPass = (ushort)(int.Parse(iniData["PARAMETROS"]["canal5TimeoutPass"]));
+            config.parameters.canal5TimeoutPeriodic = (ushort)(int.Parse(iniData["PARAMETROS"]["canal5TimeoutPeriodic"]));
+            config.parameters.canal5UmidMax = decimal.Parse(iniData["PARAMETROS"]["canal5UmidMax"]);
+            config.parameters.canal5UmidMin = decimal.Parse(iniData["PARAMETROS"]["canal5UmidMin"]);
             config.parameters.canal6Config = (byte)(int.Parse(iniData["PARAMETROS"]["canal6Config"]));
             config.parameters.canal6HabLeitPeriod = (byte)(int.Parse(iniData["PARAMETROS"]["canal6HabLeitPeriod"]));
             config.parameters.canal6HabModPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal6HabModPass"]));
-            config.parameters.canal6Period = (byte)(int.Parse(iniData["PARAMETROS"]["canal6Period"]));
-            config.parameters.canal6TempMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal6TempMax"]));
-            config.parameters.canal6TempMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal6TempMin"]));
-            config.parameters.canal6TimeoutLogin = (byte)(int.Parse(iniData["PARAMETROS"]["canal6TimeoutLogin"]));
-            config.parameters.canal6TimeoutLogout = (byte)(int.Parse(iniData["PARAMETROS"]["canal6TimeoutLogout"]));
-            config.parameters.canal6TimeoutPass = (byte)(int.Parse(iniData["PARAMETROS"]["canal6TimeoutPass"]));
-            config.parameters.canal6TimeoutPeriodic = (byte)(int.Parse(iniData["PARAMETROS"]["canal6TimeoutPeriodic"]));
-            config.parameters.canal6UmidMax = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal6UmidMax"]));
-            config.parameters.canal6UmidMin = (decimal)(byte)(int.Parse(iniData["PARAMETROS"]["canal6UmidMin"]));
+            config.parameters.canal6Period = (ushort)(int.Parse(iniData["PARAMETROS"]["canal6Period"]));
+            config.parameters.canal6TempMax = decimal.Parse(iniData["PARAMETROS"]["canal6TempMax"]);
+            config.parameters.canal6TempMin = decimal.Parse(iniData["PARAMETROS"]["canal6TempMin"]);
+            config.parameters.canal6TimeoutLogin = (ushort)(int.Parse(iniData["PARAMETROS"]["canal6TimeoutLogin"]));
+            config.parameters.canal6TimeoutLogout = (ushort)(int.Parse(iniData["PARAMETROS"]["canal6TimeoutLogout"]));
+            config.parameters.canal6TimeoutPass = (ushort)(int.Parse(iniData["PARAMETROS"]["canal6TimeoutPass"]));
+            config.parameters.canal6TimeoutPeriodic = (ushort)(int.Parse(iniData["PARAMETROS"]["canal6TimeoutPeriodic"]));
+            config.parameters.canal6UmidMax = decimal.Parse(iniData["PARAMETROS"]["canal6UmidMax"]);
+            config.parameters.canal6UmidMin = decimal.Parse(iniData["PARAMETROS"]["canal6UmidMin"]);
 
             // Event actions are copied as raw text. They are not parsed, trimmed or checked here,
             // so an empty or unrecognised action passes through unchanged to whatever reads

@@ -83,6 +83,18 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             answers[typeof(T)] = form => answer((T)form);
         }
 
+        /// <summary>Answers the next file dialog (Abrir, Salvar) with this path.</summary>
+        public static void OnFileDialog(string path)
+        {
+            Type dialogForm = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            answers[dialogForm] = form =>
+            {
+                FileDialog dialog = (FileDialog)dialogForm.GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            };
+        }
+
         /// <summary>Lets the UI thread handle its pending messages for a while.</summary>
         public static void Pump(int milliseconds)
         {
@@ -140,7 +152,12 @@ namespace sw_concentrador_1wire_setup_tool.Tests
         /// <summary>A field of the program's object, by its name in the code.</summary>
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
 
         /// <summary>Clicks a button or menu item of the program's object, as the user does.</summary>
