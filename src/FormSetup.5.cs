@@ -528,6 +528,8 @@ namespace sw_concentrador_1wire_setup_tool
                         // it to "Conectar" or "Desconectar". Any other text reaches the default
                         // branch and disconnects, so renaming these labels changes the behaviour
                         // of this switch.
+                        // Removed first so that connecting again does not add the handler twice.
+                        serial.DataReceived -=new SerialDataReceivedEventHandler(DataReceivedHandler);
                         serial.DataReceived +=new SerialDataReceivedEventHandler(DataReceivedHandler);    //Manipulador de dados recebidos
                         // The button is disabled before the port opens and the device is queried,
                         // so a second click cannot start another connect while this one is still

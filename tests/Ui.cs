@@ -22,6 +22,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
         static readonly Dictionary<Type, Action<Form>> answers = new Dictionary<Type, Action<Form>>();
         static readonly FieldInfo messageText = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
             ?.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+        static readonly Dictionary<Form, DateTime> shown = new Dictionary<Form, DateTime>();
         static Exception answerError;
 
         /// <summary>Texts of the message boxes shown during the current test.</summary>
@@ -64,6 +65,9 @@ namespace sw_concentrador_1wire_setup_tool.Tests
                     {
                         form.Close();
                     }
+                    // Each test is a new start of the program: nothing stays connected.
+                    if (FormSetup.serial.IsOpen) FormSetup.serial.Close();
+                    FormSetup.serial = new System.IO.Ports.SerialPort();
                     done.Set();
                 }
             });
@@ -126,6 +130,11 @@ namespace sw_concentrador_1wire_setup_tool.Tests
                 if (!form.Visible) continue;
                 if (messageText != null && messageText.DeclaringType == form.GetType())
                 {
+                    // Read and closed a moment after it opens, as a user would: the program lets
+                    // pending work of the serial thread run while its message box is open.
+                    if (!shown.ContainsKey(form)) shown[form] = DateTime.Now;
+                    if (DateTime.Now - shown[form] < TimeSpan.FromMilliseconds(300)) continue;
+                    shown.Remove(form);
                     Messages.Add((string)messageText.GetValue(form));
                     form.Close();
                 }

@@ -1,0 +1,175 @@
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace sw_concentrador_1wire_setup_tool.Tests
+{
+    public class DeviceTests
+    {
+        [Fact]
+        public void J2_ConectarShowsTheDeviceAndDesconectarRestoresThePlaceholders() => Ui.Run(() =>
+        {
+            Device.Start();
+            FormSetup form = Ui.MainWindow();
+            Device.Connect(form);
+
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("7340031", form.labelSerialNumberValue.Text);
+            Assert.Equal("v3.14", form.labelFwVersionValue.Text);
+            Assert.Equal("v2.0", form.labelHwVersionValue.Text);
+            Assert.Equal("Desconectar", form.buttonSerialConnect.Text);
+            Assert.Equal(form.progressBarConnect.Maximum, form.progressBarConnect.Value);
+            Assert.True(Ui.Get<Button>(form, "buttonLerCFG").Enabled);
+            Assert.True(Ui.Get<ToolStripMenuItem>(form, "listaDeCartõesToolStripMenuItem").Enabled);
+            Assert.True(FormSetup.serial.IsOpen);
+            Assert.Equal(115200, FormSetup.serial.BaudRate);
+
+            Ui.Click(form, "buttonSerialConnect");
+            Assert.False(FormSetup.serial.IsOpen);
+            Assert.Equal("Conectar", form.buttonSerialConnect.Text);
+            Assert.Equal("________", form.labelSerialNumberValue.Text);
+            Assert.False(Ui.Get<Button>(form, "buttonLerCFG").Enabled);
+
+            // Connecting again in the same session works as the first time.
+            Device.Connect(form);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("7340031", form.labelSerialNumberValue.Text);
+        });
+
+        [Fact]
+        public void ConectarWithTheDeviceOffReportsTheErrorAndClosesThePort() => Ui.Run(() =>
+        {
+            Device.Start();
+            Device.Stop();
+            FormSetup form = Ui.MainWindow();
+            Device.Connect(form);
+
+            Assert.Equal(new[] { "Erro na comunicação com o equipamento" }, Ui.Messages);
+            Assert.False(FormSetup.serial.IsOpen);
+            Assert.Equal("Conectar", form.buttonSerialConnect.Text);
+            Assert.Equal("v_._", form.labelFwVersionValue.Text);
+        });
+    
+        static FormSetup.Config ScreenConfig(FormSetup form) => (FormSetup.Config)Ui.Call(form, "ReadConfigFromUI");
+
+        static void AddPair(FormSetup form, int evento, int acao)
+        {
+            form.formEvtAct.listViewEvtAct.Items.Add(new ListViewItem(new[] { (string)FormEvtAct.eventos.C1W[evento], (string)FormEvtAct.acoes.C1W[acao] }));
+        }
+
+        /// <summary>Channels of several types, the outputs and several pairs on the screens.</summary>
+        static void FillScreens(FormSetup form)
+        {
+            form.numericUpDownIgnDebON.Value = 12;
+            form.numericUpDownIgnDebOFF.Value = 300;
+            form.formSaida.comboBoxSaidaModo.SelectedIndex = 2;
+            form.formSaida.checkBoxSaidaIniciarHab.Checked = true;
+            form.formSaida.numericUpDownSaidaPeriodPWM.Value = 1500;
+            form.formSaida.numericUpDownSaidaDutyON.Value = 77;
+            form.formSaida.numericUpDownSaidaPeriodBloq.Value = 2000;
+            FormCanais canais = form.formCanais;
+            canais.comboBoxCanal0Config.SelectedIndex = (int)TIPO_CANAL.TEMPERATURA_UMIDADE;
+            canais.checkBoxCanal0HabLeitPeriod.Checked = true;
+            canais.numericUpDownCanal0Period.Value = 600;
+            canais.numericUpDownCanal0TempMin.Value = -20.5m;
+            canais.numericUpDownCanal0TempMax.Value = 35.5m;
+            canais.numericUpDownCanal0UmidMin.Value = 10.5m;
+            canais.numericUpDownCanal0UmidMax.Value = 90.5m;
+            canais.comboBoxCanal1Config.SelectedIndex = (int)TIPO_CANAL.TEMPERATURA;
+            canais.numericUpDownCanal1TempMin.Value = -55;
+            canais.numericUpDownCanal1TempMax.Value = 125;
+            canais.comboBoxCanal3Config.SelectedIndex = (int)TIPO_CANAL.IDENTIFICACAO;
+            canais.checkBoxCanal3HabModoPass.Checked = true;
+            canais.numericUpDownCanal3TimeoutIdLogin.Value = 1000;
+            canais.numericUpDownCanal3TimeoutIdLogout.Value = 2000;
+            canais.numericUpDownCanal3TimeoutIdPeriod.Value = 3000;
+            canais.numericUpDownCanal3TimeoutIdPass.Value = 4000;
+            canais.comboBoxCanal5Config.SelectedIndex = 4;
+            canais.comboBoxCanal6Config.SelectedIndex = 4;
+            canais.numericUpDownCanal6TempMin.Value = 450;
+            canais.numericUpDownCanal6TempMax.Value = 5000;
+            AddPair(form, 0, 1);
+            AddPair(form, 0, 5);
+            AddPair(form, 10, 6);
+            AddPair(form, 66, 33);
+            AddPair(form, 88, 54);
+        }
+
+        [Fact]
+        public void J8_LerCfgWritesTheDeviceConfigurationIntoAllScreens() => Ui.Run(() =>
+        {
+            Device.Start();
+            FormSetup form = Ui.MainWindow();
+            Device.Connect(form);
+            FillScreens(form);
+
+            Ui.Click(form, "buttonLerCFG");
+
+            Assert.Equal(new[] { "Parâmetros recebidos com sucesso", "Tabela de Eventos e Ações recebida com sucesso" }, Ui.Messages);
+            Assert.Equal(2, Ui.Get<ComboBox>(form, "comboBoxBaudSelect").SelectedIndex);
+            Assert.Equal(1, form.numericUpDownIgnDebOFF.Value);
+            Assert.Equal(-1, form.formSaida.comboBoxSaidaModo.SelectedIndex);
+            Assert.Equal(0, form.formCanais.comboBoxCanal0Config.SelectedIndex);
+            Assert.Equal(0, form.formCanais.numericUpDownCanal3TimeoutIdPass.Value);
+            Assert.Equal(new[] { 0, 1, 2, 87, 88 }.Select(evento => (string)FormEvtAct.eventos.C1W[evento]),
+                form.formEvtAct.listViewEvtAct.Items.Cast<ListViewItem>().Select(item => item.Text));
+        });
+
+        [Fact]
+        public void J9_EnviarCfgSendsWhatLerCfgBringsBack() => Ui.Run(() =>
+        {
+            Device.Start();
+            FormSetup form = Ui.MainWindow();
+            Device.Connect(form);
+            FillScreens(form);
+            FormSetup.Config sent = ScreenConfig(form);
+
+            Ui.Click(form, "buttonEnviarCFG");
+            Assert.Equal(new[] { "Concentrador 1-Wire configurado com sucesso!" }, Ui.Messages);
+
+            Ui.Click(form, "novoToolStripMenuItem");
+            Ui.Click(form, "buttonLerCFG");
+            Assert.Equal("Tabela de Eventos e Ações recebida com sucesso", Ui.Messages.Last());
+            FormSetup.Config read = ScreenConfig(form);
+            Assert.Equal(sent.parameters, read.parameters);
+            Assert.Equal(sent.eventos, read.eventos);
+            Assert.Equal(-20.5m, form.formCanais.numericUpDownCanal0TempMin.Value);
+            Assert.Equal(450, form.formCanais.numericUpDownCanal6TempMin.Value);
+        });
+
+        [Fact]
+        public void EnviarCfgRefusesMoreThan80PairsAndSendsNothing() => Ui.Run(() =>
+        {
+            Device.Start();
+            FormSetup form = Ui.MainWindow();
+            Device.Connect(form);
+            FillScreens(form);
+            for (int acao = 0; acao < 76; acao++) AddPair(form, 1, acao % FormEvtAct.acoes.C1W.Length);
+
+            Ui.Click(form, "buttonEnviarCFG");
+            Assert.Equal(new[] { "A tabela de Eventos e Ações pode conter até, no máximo, 80 pares de Evento e Ação." }, Ui.Messages);
+
+            Ui.Click(form, "buttonLerCFG");
+            Assert.Equal(0, form.formCanais.comboBoxCanal0Config.SelectedIndex);
+            Assert.Equal(5, form.formEvtAct.listViewEvtAct.Items.Count);
+        });
+
+        [Fact]
+        public void EnviarCfgWithAnotherDeviceBaudRateReopensThePortAndSendsTheTable() => Ui.Run(() =>
+        {
+            Device.Start();
+            FormSetup form = Ui.MainWindow();
+            Device.Connect(form, baudRate: 2);
+            FillScreens(form);
+            Ui.Get<ComboBox>(form, "comboBoxBaudSelect").SelectedIndex = 0;
+
+            Ui.Click(form, "buttonEnviarCFG");
+
+            Assert.Equal(new[] { "Baud Rate Alterado!", "Concentrador 1-Wire configurado com sucesso!" }, Ui.Messages);
+            Assert.True(FormSetup.serial.IsOpen);
+            Assert.Equal(9600, FormSetup.serial.BaudRate);
+            Assert.Equal(0, Ui.Get<ComboBox>(form, "comboBoxBaudRate").SelectedIndex);
+        });
+    }
+}
