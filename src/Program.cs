@@ -2,6 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace sw_concentrador_1wire_setup_tool
@@ -20,6 +21,8 @@ namespace sw_concentrador_1wire_setup_tool
         /// <summary>
         /// Mono's SerialPort never raises DataReceived, and FormSetup.DataReceivedHandler is the only
         /// receive path. Under Mono one background thread raises the event while bytes are waiting.
+        /// As .NET does, each raise runs on a pool thread, so bytes that come later are not held
+        /// back by a handler that, once it has read, waits for the UI thread.
         /// </summary>
         public static void StartDataReceivedPump()
         {
@@ -35,9 +38,14 @@ namespace sw_concentrador_1wire_setup_tool
                 {
                     try
                     {
-                        if (FormSetup.serial.IsOpen && FormSetup.serial.BytesToRead > 0)
+                        SerialPort port = FormSetup.serial;
+                        if (port.IsOpen && port.BytesToRead > 0)
                         {
-                            onDataReceived.Invoke(FormSetup.serial, new object[] { null });
+                            Task handler = Task.Run(() => onDataReceived.Invoke(port, new object[] { null }));
+                            while (!handler.IsCompleted && port.IsOpen && port.BytesToRead > 0)
+                            {
+                                Thread.Sleep(1);
+                            }
                             continue;
                         }
                     }

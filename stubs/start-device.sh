@@ -16,9 +16,18 @@ stop "socat .*link=/tmp/concentrador-device"
 [ "${1:-}" = stop ] && exit 0
 settings=$(realpath "${1:-device.ini}")
 
-dotnet build DeviceStub -nologo -v q >/dev/null
-rm -f /tmp/concentrador-device
+# Built again only when a source is newer than the last build.
+if [ ! -e $out/built ] || [ -n "$(find DeviceStub ptymodem.c ../src -newer $out/built \( -name '*.cs' -o -name '*.c' -o -name '*.csproj' \) | head -n 1)" ]; then
+    dotnet build DeviceStub -nologo -v q >/dev/null
+    touch $out/built
+fi
+rm -f /tmp/concentrador-device /tmp/concentrador-device.log
 socat pty,raw,echo=0,link=/dev/ttyUSB99 pty,raw,echo=0,link=/tmp/concentrador-device >/dev/null 2>&1 &
 while [ ! -e /tmp/concentrador-device ]; do sleep 0.1; done
 nohup mono $out/DeviceStub.exe /tmp/concentrador-device "$settings" >/tmp/concentrador-device.log 2>&1 &
+stand_in=$!
+until grep -q ready /tmp/concentrador-device.log 2>/dev/null; do
+    kill -0 $stand_in 2>/dev/null || { cat /tmp/concentrador-device.log >&2; exit 1; }
+    sleep 0.1
+done
 echo "LD_PRELOAD=$(realpath $out/ptymodem.so)"

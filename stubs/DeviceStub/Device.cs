@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using IniParser;
 using IniParser.Model;
 using sw_concentrador_1wire_setup_tool;
@@ -18,12 +19,18 @@ namespace DeviceStub
     {
         const byte REPORT = 0x02, READ = 0x04, WRITE = 0x08, ACK = 0x40, NACK = 0x80;
         const int PARAMETERS_LENGTH = 160, EVENTS = 103;
+        // Offsets in the parameter block: channel types, then per channel the periodic mode
+        // (3 bytes), the limits (8 bytes) and the identification settings (9 bytes).
+        const int TYPES = 13, PERIODIC = 20, LIMITS = 41, IDENTIFICATION = 97;
+        const byte TEMPERATURE = 1, TEMPERATURE_HUMIDITY = 2, IBUTTON = 3, CO2 = 4;
 
         readonly IniData settings;
         readonly Leaf232 leaf232 = new Leaf232();
         Stream port;
         byte[] parameters;
         byte[] table;
+        byte buzzer, cardListEnabled, output;
+        List<ulong> cards;
 
         static void Main(string[] args)
         {
@@ -33,8 +40,42 @@ namespace DeviceStub
         Device(string settingsFile)
         {
             settings = new FileIniDataParser().ReadFile(settingsFile);
+            Reset();
+        }
+
+        /// <summary>The state the device starts with, and goes back to on a factory reset.</summary>
+        void Reset()
+        {
             parameters = DefaultParameters();
             table = DefaultTable();
+            buzzer = (byte)Number("DEVICE", "buzzer");
+            cardListEnabled = (byte)Number("DEVICE", "cardListEnabled");
+            output = 0;
+            string list = settings["CARTOES"]?["lista"];
+            cards = string.IsNullOrEmpty(list) ? new List<ulong>() : list.Split(',').Select(ulong.Parse).ToList();
+        }
+
+        int Number(string section, string key)
+        {
+            return settings[section]?[key] == null ? 0 : int.Parse(settings[section][key]);
+        }
+
+        /// <summary>A reading of the settings ([SENSORS] canalN + quantity), null when it has none.</summary>
+        decimal? Reading(int channel, string quantity)
+        {
+            string value = settings["SENSORS"]?["canal" + channel + quantity];
+            return value == null ? (decimal?)null : decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        static byte[] Word(int value)
+        {
+            return new[] { (byte)(value >> 8), (byte)value };
+        }
+
+        int Limit(int channel, int index)
+        {
+            int offset = LIMITS + 8 * channel + 2 * index;
+            return (short)((parameters[offset] << 8) | parameters[offset + 1]);
         }
 
         /// <summary>
@@ -69,6 +110,7 @@ namespace DeviceStub
         void Run(string portPath)
         {
             port = new FileStream(portPath, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            Console.WriteLine("ready");
             List<byte> received = new List<byte>();
             byte[] buffer = new byte[1024];
             int count;
@@ -127,10 +169,165 @@ namespace DeviceStub
                     table = data;
                     Send(ACK, cmd);
                     break;
+                case 0x000E when type == READ:
+                    Send(ACK, cmd);
+                    byte failed = 0;
+                    for (int channel = 0; channel < 7; channel++)
+                    {
+                        if (Measure(channel) == null && new[] { TEMPERATURE, TEMPERATURE_HUMIDITY, CO2 }.Contains(parameters[TYPES + channel]))
+                            failed |= (byte)(1 << channel);
+                    }
+                    Event(0x0017, failed);
+                    break;
+                case 0x002C when type == WRITE && data.Length == 1:
+                    buzzer = data[0];
+                    Send(ACK, cmd);
+                    break;
+                case 0x002C when type == READ:
+                    Send(REPORT, cmd, buzzer);
+                    break;
+                case 0x002E when type == WRITE:
+                    Reset();
+                    Send(ACK, cmd);
+                    break;
+                case 0x002F when type == WRITE && data.Length == 1:
+                    cardListEnabled = data[0];
+                    Send(ACK, cmd);
+                    break;
+                case 0x002F when type == READ:
+                    Send(REPORT, cmd, cardListEnabled);
+                    break;
+                case 0x0032 when type == READ:
+                    Send(REPORT, cmd, Word(cards.Count));
+                    break;
+                case 0x0036 when type == WRITE && data.Length == 2 && data[0] == 1:
+                    output = data[1];
+                    Send(ACK, cmd);
+                    break;
+                case 0x0036 when type == READ && data.Length == 1 && data[0] == 1:
+                    Send(REPORT, cmd, 1, Number("DEVICE", "outputShortCircuit") == 1 ? (byte)2 : output);
+                    break;
+                case 0x003C when type == READ:
+                    Send(REPORT, cmd, (byte)Number("DEVICE", "ignition"));
+                    break;
+                case 0x004B when type == WRITE && data.Length == 4 && (data[0] >> 4) < 7:
+                    int passengerChannel = data[0] >> 4;
+                    if (parameters[TYPES + passengerChannel] != IBUTTON)
+                    {
+                        Send(NACK, cmd);
+                        break;
+                    }
+                    parameters[IDENTIFICATION + 9 * passengerChannel + 6] = (byte)(data[0] & 0x01);
+                    Send(ACK, cmd);
+                    break;
+                case 0x004B when type == READ:
+                    byte passengers = 0;
+                    for (int channel = 0; channel < 7; channel++)
+                    {
+                        if (parameters[IDENTIFICATION + 9 * channel + 6] != 0) passengers |= (byte)(1 << channel);
+                    }
+                    Send(REPORT, cmd, passengers);
+                    break;
+                case 0x004C when type == WRITE && data.Length == 1 && (data[0] >> 4) < 7:
+                    Send(ACK, cmd);
+                    string id = settings["SENSORS"]?["canal" + (data[0] >> 4) + "IButton"];
+                    if (id == null)
+                        Event(0x0029, data[0]);
+                    else
+                        Event(0x0015, new[] { data[0] }.Concat(BitConverter.GetBytes(ulong.Parse(id)).Take(6).Reverse()).ToArray());
+                    break;
+                case 0x004D when type == WRITE && data.Length == 4 && data[0] < 7:
+                    Array.Copy(data, 1, parameters, PERIODIC + 3 * data[0], 3);
+                    Send(ACK, cmd);
+                    break;
+                case 0x004D when type == READ && data.Length == 1 && data[0] < 7:
+                    Send(REPORT, cmd, new[] { data[0] }.Concat(parameters.Skip(PERIODIC + 3 * data[0]).Take(3)).ToArray());
+                    break;
+                case 0x004E when type == READ && data.Length == 1 && data[0] < 7:
+                    Send(REPORT, cmd, ChannelConfiguration(data[0]));
+                    break;
+                case 0x004F when type == READ && data.Length == 1 && data[0] < 7:
+                    Read(data[0]);
+                    break;
                 default:
                     Send(NACK, cmd);
                     break;
             }
+        }
+
+        /// <summary>An event report that follows the ACK of the request, a moment later.</summary>
+        void Event(ushort cmd, params byte[] data)
+        {
+            Thread.Sleep(50);
+            Send(REPORT, cmd, data);
+        }
+
+        /// <summary>
+        /// The reading of a channel's sensor as it goes on the wire: temperature in signed tenths,
+        /// humidity in tenths, CO2 in ppm. Null when the channel has no such sensor or the settings
+        /// give it no reading.
+        /// </summary>
+        byte[] Measure(int channel)
+        {
+            decimal? temperature = Reading(channel, "Temperatura"), humidity = Reading(channel, "Umidade"), co2 = Reading(channel, "CO2");
+            switch (parameters[TYPES + channel])
+            {
+                case TEMPERATURE when temperature != null:
+                    return Word((int)(temperature * 10));
+                case TEMPERATURE_HUMIDITY when temperature != null && humidity != null:
+                    return Word((int)(temperature * 10)).Concat(Word((int)(humidity * 10))).ToArray();
+                case CO2 when co2 != null:
+                    return Word((int)co2);
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Answers a reading request, then reports each configured limit the reading is past:
+        /// codes 0 and 1 temperature above and below, 2 and 3 humidity, 4 and 5 CO2.
+        /// </summary>
+        void Read(int channel)
+        {
+            byte[] reading = Measure(channel);
+            if (reading == null)
+            {
+                Send(NACK, 0x004F);
+                return;
+            }
+            byte channelAndType = (byte)((channel << 4) | parameters[TYPES + channel]);
+            Send(REPORT, 0x004F, new[] { channelAndType }.Concat(reading).ToArray());
+            for (int value = 0; value < reading.Length / 2; value++)
+            {
+                int measured = (short)((reading[2 * value] << 8) | reading[2 * value + 1]);
+                byte code = (byte)(parameters[TYPES + channel] == CO2 ? 4 : 2 * value);
+                if (measured > Limit(channel, 2 * value)) Event(0x0050, channelAndType, code);
+                if (measured < Limit(channel, 2 * value + 1)) Event(0x0050, channelAndType, (byte)(code + 1));
+            }
+        }
+
+        /// <summary>A channel's type and its settings from the parameter block, as 0x4E reports them.</summary>
+        byte[] ChannelConfiguration(int channel)
+        {
+            byte kind = parameters[TYPES + channel];
+            IEnumerable<byte> settingsOfType;
+            switch (kind)
+            {
+                case TEMPERATURE:
+                case CO2:
+                    settingsOfType = parameters.Skip(LIMITS + 8 * channel).Take(4);
+                    break;
+                case TEMPERATURE_HUMIDITY:
+                    settingsOfType = parameters.Skip(LIMITS + 8 * channel).Take(8);
+                    break;
+                case IBUTTON:
+                    settingsOfType = parameters.Skip(IDENTIFICATION + 9 * channel).Take(9);
+                    break;
+                default:
+                    settingsOfType = new byte[0];
+                    break;
+            }
+            return new[] { (byte)channel, kind }.Concat(settingsOfType).ToArray();
         }
 
         /// <summary>A version "major.minor" of the settings as its two bytes.</summary>
