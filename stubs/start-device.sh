@@ -6,6 +6,7 @@
 #        stubs/start-device.sh stop-device    stops the stand-in, the pair stays
 #        stubs/start-device.sh stop           stops both
 set -e
+settings=$(realpath "${1:-$(dirname "$0")/device.ini}")
 cd "$(dirname "$0")"
 out=DeviceStub/bin/Debug/net48
 
@@ -14,7 +15,6 @@ stop "DeviceStub.exe /tmp/concentrador-device"
 [ "${1:-}" = stop-device ] && exit 0
 stop "socat .*link=/tmp/concentrador-device"
 [ "${1:-}" = stop ] && exit 0
-settings=$(realpath "${1:-device.ini}")
 
 # Built again only when a source is newer than the last build.
 if [ ! -e $out/built ] || [ -n "$(find DeviceStub ptymodem.c ../src -newer $out/built \( -name '*.cs' -o -name '*.c' -o -name '*.csproj' \) | head -n 1)" ]; then

@@ -23,6 +23,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
         static readonly FieldInfo messageText = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
             ?.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
         static readonly Dictionary<Form, DateTime> shown = new Dictionary<Form, DateTime>();
+        static readonly HashSet<Form> closing = new HashSet<Form>();
         static Exception answerError;
 
         /// <summary>Texts of the message boxes shown during the current test.</summary>
@@ -123,22 +124,32 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             return true;
         }
 
+        /// <summary>Pumps until no message box is open, as a user closes them all.</summary>
+        public static bool WaitForMessageBoxes()
+        {
+            return WaitFor(() => !Application.OpenForms.Cast<Form>().Any(form => form.Visible && messageText?.DeclaringType == form.GetType()));
+        }
+
         static void Answer()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            List<Form> forms = Application.OpenForms.Cast<Form>().Where(form => form.Visible).ToList();
+            List<Form> boxes = forms.Where(form => messageText != null && messageText.DeclaringType == form.GetType()).ToList();
+            foreach (Form box in boxes.Where(box => !shown.ContainsKey(box)))
             {
-                if (!form.Visible) continue;
-                if (messageText != null && messageText.DeclaringType == form.GetType())
-                {
-                    // Read and closed a moment after it opens, as a user would: the program lets
-                    // pending work of the serial thread run while its message box is open.
-                    if (!shown.ContainsKey(form)) shown[form] = DateTime.Now;
-                    if (DateTime.Now - shown[form] < TimeSpan.FromMilliseconds(300)) continue;
-                    shown.Remove(form);
-                    Messages.Add((string)messageText.GetValue(form));
-                    form.Close();
-                }
-                else if (answers.TryGetValue(form.GetType(), out Action<Form> answer))
+                shown[box] = DateTime.Now;
+                Messages.Add((string)messageText.GetValue(box));
+            }
+            // A message box is closed a moment after it opens, as a user would (the program lets
+            // pending work of the serial thread run while it is open), and the newest first: a box
+            // of the serial thread can be under one of the UI thread.
+            Form top = boxes.LastOrDefault();
+            if (top != null && DateTime.Now - shown[top] >= TimeSpan.FromMilliseconds(300) && closing.Add(top))
+            {
+                top.BeginInvoke(new Action(top.Close));
+            }
+            foreach (Form form in forms.Except(boxes))
+            {
+                if (answers.TryGetValue(form.GetType(), out Action<Form> answer))
                 {
                     answers.Remove(form.GetType());
                     // Run after this tick, so that a message box the answer opens is answered too.

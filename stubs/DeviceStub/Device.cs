@@ -67,6 +67,12 @@ namespace DeviceStub
             return value == null ? (decimal?)null : decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
         }
 
+        /// <summary>A card or iButton ID in its 6 bytes, most significant first.</summary>
+        static byte[] Id(ulong id)
+        {
+            return BitConverter.GetBytes(id).Take(6).Reverse().ToArray();
+        }
+
         static byte[] Word(int value)
         {
             return new[] { (byte)(value >> 8), (byte)value };
@@ -197,6 +203,18 @@ namespace DeviceStub
                 case 0x002F when type == READ:
                     Send(REPORT, cmd, cardListEnabled);
                     break;
+                case 0x0031 when type == READ:
+                    Send(REPORT, cmd, new[] { (byte)cards.Count }.Concat(cards.SelectMany(Id)).ToArray());
+                    break;
+                case 0x0031 when type == WRITE && data.Length > 0 && data.Length == 1 + 6 * data[0]:
+                    if (data[0] > Number("CARTOES", "capacidade"))
+                    {
+                        Send(NACK, cmd);
+                        break;
+                    }
+                    cards = Enumerable.Range(0, data[0]).Select(card => data.Skip(1 + 6 * card).Take(6).Aggregate(0UL, (id, b) => (id << 8) | b)).ToList();
+                    Send(ACK, cmd);
+                    break;
                 case 0x0032 when type == READ:
                     Send(REPORT, cmd, Word(cards.Count));
                     break;
@@ -234,7 +252,7 @@ namespace DeviceStub
                     if (id == null)
                         Event(0x0029, data[0]);
                     else
-                        Event(0x0015, new[] { data[0] }.Concat(BitConverter.GetBytes(ulong.Parse(id)).Take(6).Reverse()).ToArray());
+                        Event(0x0015, new[] { data[0] }.Concat(Id(ulong.Parse(id))).ToArray());
                     break;
                 case 0x004D when type == WRITE && data.Length == 4 && data[0] < 7:
                     Array.Copy(data, 1, parameters, PERIODIC + 3 * data[0], 3);
