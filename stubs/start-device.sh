@@ -2,11 +2,13 @@
 # Starts the stand-in for the concentrador device (stubs/DeviceStub) in the background, on the
 # other end of a pseudo-terminal pair: the program's end is /dev/ttyUSB99. Builds the stand-in and
 # ptymodem.so, the LD_PRELOAD library Mono's SerialPort.Open needs on a pty. Run as root.
-# Usage: stubs/start-device.sh [SETTINGS]   (default stubs/device.ini)
+# Usage: stubs/start-device.sh [SETTINGS [FIRMWARE]]   (default stubs/device.ini; a firmware
+#        update received is written to FIRMWARE, default /tmp/concentrador-firmware.bin)
 #        stubs/start-device.sh stop-device    stops the stand-in, the pair stays
 #        stubs/start-device.sh stop           stops both
 set -e
 settings=$(realpath "${1:-$(dirname "$0")/device.ini}")
+firmware=$(realpath "${2:-/tmp/concentrador-firmware.bin}")
 cd "$(dirname "$0")"
 out=DeviceStub/bin/Debug/net48
 
@@ -24,7 +26,7 @@ fi
 rm -f /tmp/concentrador-device /tmp/concentrador-device.log
 socat pty,raw,echo=0,link=/dev/ttyUSB99 pty,raw,echo=0,link=/tmp/concentrador-device >/dev/null 2>&1 &
 while [ ! -e /tmp/concentrador-device ]; do sleep 0.1; done
-nohup mono $out/DeviceStub.exe /tmp/concentrador-device "$settings" >/tmp/concentrador-device.log 2>&1 &
+nohup mono $out/DeviceStub.exe /tmp/concentrador-device "$settings" "$firmware" >/tmp/concentrador-device.log 2>&1 &
 stand_in=$!
 until grep -q ready /tmp/concentrador-device.log 2>/dev/null; do
     kill -0 $stand_in 2>/dev/null || { cat /tmp/concentrador-device.log >&2; exit 1; }

@@ -6,26 +6,15 @@ namespace sw_concentrador_1wire_setup_tool.Tests
 {
     public class CartoesTests
     {
-        /// <summary>Connects and runs the steps on Lista de Cartões opened from the menu.</summary>
+        /// <summary>Connects and runs the steps on Lista de Cartões, which has the port while it is open.</summary>
         static void OnCartoes(FormSetup form, System.Action<FormCartoes> steps)
         {
             Device.Connect(form);
-            bool opened = false;
-            Ui.OnDialog<FormCartoes>(cartoes =>
+            Ui.OnScreen<FormCartoes>(form, "listaDeCartõesToolStripMenuItem", cartoes =>
             {
-                opened = true;
                 Assert.True(FormSetup.serial.IsOpen);
-                try
-                {
-                    steps(cartoes);
-                }
-                finally
-                {
-                    Ui.Click(cartoes, "buttonFechar");
-                }
+                steps(cartoes);
             });
-            Ui.Click(form, "listaDeCartõesToolStripMenuItem");
-            Assert.True(opened, "Lista de Cartões did not open");
             Assert.False(FormSetup.serial.IsOpen);
         }
 

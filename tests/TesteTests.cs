@@ -39,21 +39,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
                 Ui.Click(form, "buttonEnviarCFG");
                 Assert.Equal("Concentrador 1-Wire configurado com sucesso!", Ui.Messages[Ui.Messages.Count - 1]);
             }
-            bool opened = false;
-            Ui.OnDialog<FormTeste>(teste =>
-            {
-                opened = true;
-                try
-                {
-                    steps(teste);
-                }
-                finally
-                {
-                    teste.Close();
-                }
-            });
-            Ui.Click(form, "toolStripMenuItemTest");
-            Assert.True(opened, "the Teste screen did not open");
+            Ui.OnScreen(form, "toolStripMenuItemTest", steps);
         });
 
         /// <summary>

@@ -124,6 +124,28 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             return true;
         }
 
+        /// <summary>
+        /// Opens a screen of the main window from its menu item, runs the steps on it and closes it.
+        /// </summary>
+        public static void OnScreen<T>(FormSetup main, string menuItem, Action<T> steps) where T : Form
+        {
+            bool opened = false;
+            OnDialog<T>(screen =>
+            {
+                opened = true;
+                try
+                {
+                    steps(screen);
+                }
+                finally
+                {
+                    screen.Close();
+                }
+            });
+            Click(main, menuItem);
+            Xunit.Assert.True(opened, typeof(T).Name + " did not open");
+        }
+
         /// <summary>Pumps until no message box is open, as a user closes them all.</summary>
         public static bool WaitForMessageBoxes()
         {

@@ -13,7 +13,7 @@ namespace DeviceStub
     /// Stand-in for the 1-Wire concentrator device, not its firmware: it sits on the other end of
     /// a pseudo-terminal pair and answers the Leaf232 frames the setup tool sends. Every answer is
     /// computed from its settings file (given on the command line) and from what was sent.
-    /// Usage: DeviceStub.exe PORT SETTINGS
+    /// Usage: DeviceStub.exe PORT SETTINGS FIRMWARE (where a firmware update received is written)
     /// </summary>
     class Device
     {
@@ -25,7 +25,10 @@ namespace DeviceStub
         const byte TEMPERATURE = 1, TEMPERATURE_HUMIDITY = 2, IBUTTON = 3, CO2 = 4;
 
         readonly IniData settings;
+        readonly string firmwareFile;
         readonly Leaf232 leaf232 = new Leaf232();
+        int imageSize;
+        MemoryStream image;
         Stream port;
         byte[] parameters;
         byte[] table;
@@ -34,12 +37,13 @@ namespace DeviceStub
 
         static void Main(string[] args)
         {
-            new Device(args[1]).Run(args[0]);
+            new Device(args[1], args[2]).Run(args[0]);
         }
 
-        Device(string settingsFile)
+        Device(string settingsFile, string firmwareFile)
         {
             settings = new FileIniDataParser().ReadFile(settingsFile);
+            this.firmwareFile = firmwareFile;
             Reset();
         }
 
@@ -173,6 +177,20 @@ namespace DeviceStub
                     break;
                 case 0x003B when type == WRITE && data.Length == EVENTS + 2 * data.Take(EVENTS).Sum(counter => (int)counter):
                     table = data;
+                    Send(ACK, cmd);
+                    break;
+                case 0x0001 when type == WRITE && data.Length == 4:
+                    imageSize = (data[0] << 24) | (data[1] << 16) | (data[2] << 8) | data[3];
+                    image = new MemoryStream();
+                    Send(ACK, cmd);
+                    break;
+                case 0x0003 when type == WRITE && image != null:
+                    image.Write(data, 0, data.Length);
+                    Send(ACK, cmd);
+                    break;
+                case 0x0002 when type == WRITE && image != null && image.Length == imageSize:
+                    File.WriteAllBytes(firmwareFile, image.ToArray());
+                    image = null;
                     Send(ACK, cmd);
                     break;
                 case 0x000E when type == READ:
