@@ -293,7 +293,7 @@ namespace sw_concentrador_1wire_setup_tool
             // 
             // labelSerialNumberValue
             // 
-            this.labelSerialNumberValue.AutoSize = true;
+            this.labelSerialNumberValue.Size = new System.Drawing.Size(110, 18);
             this.labelSerialNumberValue.Location = new System.Drawing.Point(110, 22);
             this.labelSerialNumberValue.Name = "labelSerialNumberValue";
             this.labelSerialNumberValue.Text = "________";
@@ -307,7 +307,7 @@ namespace sw_concentrador_1wire_setup_tool
             // 
             // labelFwVersionValue
             // 
-            this.labelFwVersionValue.AutoSize = true;
+            this.labelFwVersionValue.Size = new System.Drawing.Size(80, 18);
             this.labelFwVersionValue.Location = new System.Drawing.Point(300, 22);
             this.labelFwVersionValue.Name = "labelFwVersionValue";
             this.labelFwVersionValue.Text = "v_._";
@@ -321,7 +321,7 @@ namespace sw_concentrador_1wire_setup_tool
             // 
             // labelHwVersionValue
             // 
-            this.labelHwVersionValue.AutoSize = true;
+            this.labelHwVersionValue.Size = new System.Drawing.Size(80, 18);
             this.labelHwVersionValue.Location = new System.Drawing.Point(480, 22);
             this.labelHwVersionValue.Name = "labelHwVersionValue";
             this.labelHwVersionValue.Text = "v_._";
