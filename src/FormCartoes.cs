@@ -8,10 +8,10 @@ using System.Windows.Forms;
 namespace sw_concentrador_1wire_setup_tool
 {
     /// <summary>
-    /// Lista de Cartões: reads the device's card list, edits it and writes it back. It uses the
-    /// port the main window used; Leaf232.Parser hands the replies to it.
+    /// Lista de Cartões: reads the device's card list, edits it and writes it back. Leaf232.Parser
+    /// hands the replies to it.
     /// </summary>
-    public class FormCartoes : Form
+    public class FormCartoes : FormPortaSerial
     {
         public static FormCartoes form = null;
         /// <summary>
@@ -22,7 +22,6 @@ namespace sw_concentrador_1wire_setup_tool
         /// Index 0 is released by an ACK, index 1 by a REPORT.
         /// </summary>
         public static List<ManualResetEvent> manualReset = new List<ManualResetEvent>() { new ManualResetEvent(false), new ManualResetEvent(false) };
-        Leaf232 leaf232 = new Leaf232();
         private System.ComponentModel.IContainer components = null;
         public ListView listViewCartoes;
         private ColumnHeader columnDecimal, columnHex;
@@ -69,51 +68,10 @@ namespace sw_concentrador_1wire_setup_tool
             }
         }
 
-        private void FormCartoes_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                FormSetup.serial.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERRO", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        private void FormCartoes_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            if (FormSetup.serial.IsOpen)
-            {
-                FormSetup.serial.Close();
-            }
-        }
-
-        /// <summary>
-        /// Sends a command and waits up to 3 s for the reply that releases manualReset[manualType].
-        /// </summary>
-        private bool Send(byte msgType, Leaf232.cmdList cmd, byte[] data, int manualType)
-        {
-            if (!FormSetup.serial.IsOpen)
-            {
-                return false;
-            }
-            byte[] frame = leaf232.Format_Message(new Leaf232.Command((ushort)data.Length, msgType, (ushort)cmd, data));
-            manualReset[manualType].Reset();
-            FormSetup.serial.Write(frame, 0, frame.Length);
-            bool ok = false;
-            for (int i = 0; i < 30 && !ok; i++)
-            {
-                ok = manualReset[manualType].WaitOne(100);
-            }
-            Application.DoEvents();
-            return ok;
-        }
-
         private void buttonLer_Click(object sender, EventArgs e)
         {
-            if (Send((byte)Leaf232.msgType.READ, Leaf232.cmdList.NumberOfCards, new byte[0], FormSetup.REPORT)
-                && Send((byte)Leaf232.msgType.READ, Leaf232.cmdList.CardList, new byte[0], FormSetup.REPORT))
+            if (Send((byte)Leaf232.msgType.READ, Leaf232.cmdList.NumberOfCards, new byte[0], manualReset[FormSetup.REPORT])
+                && Send((byte)Leaf232.msgType.READ, Leaf232.cmdList.CardList, new byte[0], manualReset[FormSetup.REPORT]))
             {
                 labelNumCartoes.Text = "Cartões no equipamento: " + cartoesEmbarcados;
             }
@@ -159,7 +117,7 @@ namespace sw_concentrador_1wire_setup_tool
                     data[1 + 6 * i + b] = (byte)(id >> (8 * (5 - b)));
                 }
             }
-            if (Send((byte)Leaf232.msgType.WRITE, Leaf232.cmdList.CardList, data, FormSetup.ACK))
+            if (Send((byte)Leaf232.msgType.WRITE, Leaf232.cmdList.CardList, data, manualReset[FormSetup.ACK]))
             {
                 MessageBox.Show("Lista de cartões gravada com sucesso", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -307,8 +265,6 @@ namespace sw_concentrador_1wire_setup_tool
             this.Name = "FormCartoes";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Concentrador 1-Wire - Lista de Cartões";
-            this.Load += new System.EventHandler(this.FormCartoes_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormCartoes_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -8,10 +8,10 @@ using System.Windows.Forms;
 namespace sw_concentrador_1wire_setup_tool
 {
     /// <summary>
-    /// Ferramentas > Update: sends a firmware file to the device on the port the main window used.
-    /// Leaf232.Parser hands it the ACKs of the update commands.
+    /// Ferramentas > Update: sends a firmware file to the device. Leaf232.Parser hands it the ACKs
+    /// of the update commands.
     /// </summary>
-    public class FormUpdate : Form
+    public class FormUpdate : FormPortaSerial
     {
         public static FormUpdate form = null;
         public static Firmware firmware = new Firmware();
@@ -23,7 +23,6 @@ namespace sw_concentrador_1wire_setup_tool
         /// Bytes of the file in each CmdFirmware frame.
         /// </summary>
         const int BLOCO = 256;
-        Leaf232 leaf232 = new Leaf232();
         string arquivo;
         private System.ComponentModel.IContainer components = null;
         private Label labelArquivo, labelTamanho;
@@ -51,26 +50,6 @@ namespace sw_concentrador_1wire_setup_tool
             manualReset[manualType].Set();
         }
 
-        private void FormUpdate_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                FormSetup.serial.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERRO", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        private void FormUpdate_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            if (FormSetup.serial.IsOpen)
-            {
-                FormSetup.serial.Close();
-            }
-        }
-
         private void buttonAbrir_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog dialog = new OpenFileDialog())
@@ -88,25 +67,12 @@ namespace sw_concentrador_1wire_setup_tool
         }
 
         /// <summary>
-        /// Sends a command and waits up to 3 s for its ACK.
+        /// Sends an update command and waits for its ACK.
         /// </summary>
         private bool Send(Leaf232.cmdList cmd, byte[] data)
         {
-            if (!FormSetup.serial.IsOpen)
-            {
-                return false;
-            }
-            byte[] frame = leaf232.Format_Message(new Leaf232.Command((ushort)data.Length, (byte)Leaf232.msgType.WRITE, (ushort)cmd, data));
-            manualReset[FormSetup.ACK].Reset();
             firmware.comando = 0;
-            FormSetup.serial.Write(frame, 0, frame.Length);
-            bool ok = false;
-            for (int i = 0; i < 30 && !ok; i++)
-            {
-                ok = manualReset[FormSetup.ACK].WaitOne(100) && firmware.comando == (ushort)cmd;
-            }
-            Application.DoEvents();
-            return ok;
+            return Send((byte)Leaf232.msgType.WRITE, cmd, data, manualReset[FormSetup.ACK], () => firmware.comando == (ushort)cmd);
         }
 
         /// <summary>
@@ -252,8 +218,6 @@ namespace sw_concentrador_1wire_setup_tool
             this.Name = "FormUpdate";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Concentrador 1-Wire - Atualização de Firmware";
-            this.Load += new System.EventHandler(this.FormUpdate_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUpdate_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,52 +1,14 @@
-using System.Windows.Forms;
-
 namespace sw_concentrador_1wire_setup_tool
 {
     /// <summary>
     /// Asks for the channel whose passenger mode is turned on or off.
     /// </summary>
-    public class FormWriteModoPassageiro : FormNumCanal
+    public class FormWriteModoPassageiro : FormAtivarCanal
     {
-        public RadioButton radioButtonAtv;
-        public RadioButton radioButtonDes;
-
         public FormWriteModoPassageiro()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.radioButtonAtv = new System.Windows.Forms.RadioButton();
-            this.radioButtonDes = new System.Windows.Forms.RadioButton();
-            this.SuspendLayout();
-            // 
-            // radioButtonAtv
-            // 
-            this.radioButtonAtv.AutoSize = true;
-            this.radioButtonAtv.Checked = true;
-            this.radioButtonAtv.Location = new System.Drawing.Point(12, 47);
-            this.radioButtonAtv.Name = "radioButtonAtv";
-            this.radioButtonAtv.Text = "Ativar";
-            // 
-            // radioButtonDes
-            // 
-            this.radioButtonDes.AutoSize = true;
-            this.radioButtonDes.Location = new System.Drawing.Point(122, 47);
-            this.radioButtonDes.Name = "radioButtonDes";
-            this.radioButtonDes.Text = "Desativar";
-            // 
-            // FormWriteModoPassageiro
-            // 
-            this.buttonOK.Location = new System.Drawing.Point(12, 79);
-            this.buttonCancelar.Location = new System.Drawing.Point(130, 79);
-            this.ClientSize = new System.Drawing.Size(245, 119);
-            this.Controls.Add(this.radioButtonAtv);
-            this.Controls.Add(this.radioButtonDes);
             this.Name = "FormWriteModoPassageiro";
             this.Text = "Configurar Modo Passageiro";
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }

@@ -5,10 +5,8 @@ namespace sw_concentrador_1wire_setup_tool
     /// <summary>
     /// Asks for the channel, the state and the period of the periodic mode.
     /// </summary>
-    public class FormWriteModoPeriodico : FormNumCanal
+    public class FormWriteModoPeriodico : FormAtivarCanal
     {
-        public RadioButton radioButtonAtv;
-        public RadioButton radioButtonDes;
         private Label labelPeriodo;
         /// <summary>
         /// The period in seconds.
@@ -22,27 +20,10 @@ namespace sw_concentrador_1wire_setup_tool
 
         private void InitializeComponent()
         {
-            this.radioButtonAtv = new System.Windows.Forms.RadioButton();
-            this.radioButtonDes = new System.Windows.Forms.RadioButton();
             this.labelPeriodo = new System.Windows.Forms.Label();
             this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
             this.SuspendLayout();
-            // 
-            // radioButtonAtv
-            // 
-            this.radioButtonAtv.AutoSize = true;
-            this.radioButtonAtv.Checked = true;
-            this.radioButtonAtv.Location = new System.Drawing.Point(12, 47);
-            this.radioButtonAtv.Name = "radioButtonAtv";
-            this.radioButtonAtv.Text = "Ativar";
-            // 
-            // radioButtonDes
-            // 
-            this.radioButtonDes.AutoSize = true;
-            this.radioButtonDes.Location = new System.Drawing.Point(122, 47);
-            this.radioButtonDes.Name = "radioButtonDes";
-            this.radioButtonDes.Text = "Desativar";
             // 
             // labelPeriodo
             // 
@@ -63,8 +44,6 @@ namespace sw_concentrador_1wire_setup_tool
             this.buttonOK.Location = new System.Drawing.Point(12, 111);
             this.buttonCancelar.Location = new System.Drawing.Point(130, 111);
             this.ClientSize = new System.Drawing.Size(245, 151);
-            this.Controls.Add(this.radioButtonAtv);
-            this.Controls.Add(this.radioButtonDes);
             this.Controls.Add(this.labelPeriodo);
             this.Controls.Add(this.numericUpDown1);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
