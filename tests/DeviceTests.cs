@@ -51,58 +51,13 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             Assert.Equal("v_._", form.labelFwVersionValue.Text);
         });
     
-        static FormSetup.Config ScreenConfig(FormSetup form) => (FormSetup.Config)Ui.Call(form, "ReadConfigFromUI");
-
-        static void AddPair(FormSetup form, int evento, int acao)
-        {
-            form.formEvtAct.listViewEvtAct.Items.Add(new ListViewItem(new[] { (string)FormEvtAct.eventos.C1W[evento], (string)FormEvtAct.acoes.C1W[acao] }));
-        }
-
-        /// <summary>Channels of several types, the outputs and several pairs on the screens.</summary>
-        static void FillScreens(FormSetup form)
-        {
-            form.numericUpDownIgnDebON.Value = 12;
-            form.numericUpDownIgnDebOFF.Value = 300;
-            form.formSaida.comboBoxSaidaModo.SelectedIndex = 2;
-            form.formSaida.checkBoxSaidaIniciarHab.Checked = true;
-            form.formSaida.numericUpDownSaidaPeriodPWM.Value = 1500;
-            form.formSaida.numericUpDownSaidaDutyON.Value = 77;
-            form.formSaida.numericUpDownSaidaPeriodBloq.Value = 2000;
-            FormCanais canais = form.formCanais;
-            canais.comboBoxCanal0Config.SelectedIndex = (int)TIPO_CANAL.TEMPERATURA_UMIDADE;
-            canais.checkBoxCanal0HabLeitPeriod.Checked = true;
-            canais.numericUpDownCanal0Period.Value = 600;
-            canais.numericUpDownCanal0TempMin.Value = -20.5m;
-            canais.numericUpDownCanal0TempMax.Value = 35.5m;
-            canais.numericUpDownCanal0UmidMin.Value = 10.5m;
-            canais.numericUpDownCanal0UmidMax.Value = 90.5m;
-            canais.comboBoxCanal1Config.SelectedIndex = (int)TIPO_CANAL.TEMPERATURA;
-            canais.numericUpDownCanal1TempMin.Value = -55;
-            canais.numericUpDownCanal1TempMax.Value = 125;
-            canais.comboBoxCanal3Config.SelectedIndex = (int)TIPO_CANAL.IDENTIFICACAO;
-            canais.checkBoxCanal3HabModoPass.Checked = true;
-            canais.numericUpDownCanal3TimeoutIdLogin.Value = 1000;
-            canais.numericUpDownCanal3TimeoutIdLogout.Value = 2000;
-            canais.numericUpDownCanal3TimeoutIdPeriod.Value = 3000;
-            canais.numericUpDownCanal3TimeoutIdPass.Value = 4000;
-            canais.comboBoxCanal5Config.SelectedIndex = 4;
-            canais.comboBoxCanal6Config.SelectedIndex = 4;
-            canais.numericUpDownCanal6TempMin.Value = 450;
-            canais.numericUpDownCanal6TempMax.Value = 5000;
-            AddPair(form, 0, 1);
-            AddPair(form, 0, 5);
-            AddPair(form, 10, 6);
-            AddPair(form, 66, 33);
-            AddPair(form, 88, 54);
-        }
-
         [Fact]
         public void J8_LerCfgWritesTheDeviceConfigurationIntoAllScreens() => Ui.Run(() =>
         {
             Device.Start();
             FormSetup form = Ui.MainWindow();
             Device.Connect(form);
-            FillScreens(form);
+            Screens.Fill(form);
 
             Ui.Click(form, "buttonLerCFG");
 
@@ -122,8 +77,8 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             Device.Start();
             FormSetup form = Ui.MainWindow();
             Device.Connect(form);
-            FillScreens(form);
-            FormSetup.Config sent = ScreenConfig(form);
+            Screens.Fill(form);
+            FormSetup.Config sent = Screens.Config(form);
 
             Ui.Click(form, "buttonEnviarCFG");
             Assert.Equal(new[] { "Concentrador 1-Wire configurado com sucesso!" }, Ui.Messages);
@@ -131,7 +86,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             Ui.Click(form, "novoToolStripMenuItem");
             Ui.Click(form, "buttonLerCFG");
             Assert.Equal("Tabela de Eventos e Ações recebida com sucesso", Ui.Messages.Last());
-            FormSetup.Config read = ScreenConfig(form);
+            FormSetup.Config read = Screens.Config(form);
             Assert.Equal(sent.parameters, read.parameters);
             Assert.Equal(sent.eventos, read.eventos);
             Assert.Equal(-20.5m, form.formCanais.numericUpDownCanal0TempMin.Value);
@@ -144,8 +99,8 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             Device.Start();
             FormSetup form = Ui.MainWindow();
             Device.Connect(form);
-            FillScreens(form);
-            for (int acao = 0; acao < 76; acao++) AddPair(form, 1, acao % FormEvtAct.acoes.C1W.Length);
+            Screens.Fill(form);
+            for (int acao = 0; acao < 76; acao++) Screens.AddPair(form, 1, acao % FormEvtAct.acoes.C1W.Length);
 
             Ui.Click(form, "buttonEnviarCFG");
             Assert.Equal(new[] { "A tabela de Eventos e Ações pode conter até, no máximo, 80 pares de Evento e Ação." }, Ui.Messages);
@@ -161,7 +116,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             Device.Start();
             FormSetup form = Ui.MainWindow();
             Device.Connect(form, baudRate: 2);
-            FillScreens(form);
+            Screens.Fill(form);
             Ui.Get<ComboBox>(form, "comboBoxBaudSelect").SelectedIndex = 0;
 
             Ui.Click(form, "buttonEnviarCFG");

@@ -8,8 +8,6 @@ namespace sw_concentrador_1wire_setup_tool.Tests
 {
     public class MainWindowTests
     {
-        static FormSetup.Config ScreenConfig(FormSetup form) => (FormSetup.Config)Ui.Call(form, "ReadConfigFromUI");
-
         [Fact]
         public void J1_StartListsPortsAndABaudRateEnablesConnect() => Ui.Run(() =>
         {
@@ -101,7 +99,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             });
             Ui.Click(form, "buttonOpSaidas");
 
-            FormSetup.Parameters parameters = ScreenConfig(form).parameters;
+            FormSetup.Parameters parameters = Screens.Config(form).parameters;
             Assert.Equal(3, parameters.saidaModo);
             Assert.Equal(1, parameters.saidaIniciarHab);
             Assert.Equal(1000, parameters.saidaPeriodPWM);
@@ -141,7 +139,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             });
             Ui.Click(form, "buttonOpCanais");
 
-            FormSetup.Parameters parameters = ScreenConfig(form).parameters;
+            FormSetup.Parameters parameters = Screens.Config(form).parameters;
             Assert.Equal(3, parameters.canal0Config);
             Assert.Equal(1, parameters.canal6Config);
         });
@@ -185,7 +183,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             });
             Ui.Click(form, "buttonConfigEvtAct");
 
-            FormSetup.Eventos eventos = ScreenConfig(form).eventos;
+            FormSetup.Eventos eventos = Screens.Config(form).eventos;
             Assert.Equal("ac12,", eventos.canal6TempAcima);
             Assert.Equal("", eventos.evtIgnOn);
         });
