@@ -2,7 +2,6 @@ using System;
 using System.IO.Ports;
 using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace sw_concentrador_1wire_setup_tool
@@ -21,7 +20,7 @@ namespace sw_concentrador_1wire_setup_tool
         /// <summary>
         /// Mono's SerialPort never raises DataReceived, and FormSetup.DataReceivedHandler is the only
         /// receive path. Under Mono one background thread raises the event while bytes are waiting.
-        /// As .NET does, each raise runs on a pool thread, so bytes that come later are not held
+        /// As in .NET, each raise runs on a thread of its own, so bytes that come later are not held
         /// back by a handler that, once it has read, waits for the UI thread.
         /// </summary>
         public static void StartDataReceivedPump()
@@ -41,8 +40,12 @@ namespace sw_concentrador_1wire_setup_tool
                         SerialPort port = FormSetup.serial;
                         if (port.IsOpen && port.BytesToRead > 0)
                         {
-                            Task handler = Task.Run(() => onDataReceived.Invoke(port, new object[] { null }));
-                            while (!handler.IsCompleted && port.IsOpen && port.BytesToRead > 0)
+                            Thread handler = new Thread(() => Raise(onDataReceived, port));
+                            handler.IsBackground = true;
+                            handler.Start();
+                            // Until the handler has read: it ends, or it waits (for the UI thread,
+                            // which it only does once it has read), or the bytes are gone.
+                            while (handler.IsAlive && (handler.ThreadState & ThreadState.WaitSleepJoin) == 0 && port.IsOpen && port.BytesToRead > 0)
                             {
                                 Thread.Sleep(1);
                             }
@@ -57,6 +60,17 @@ namespace sw_concentrador_1wire_setup_tool
             });
             pump.IsBackground = true;
             pump.Start();
+        }
+
+        static void Raise(MethodInfo onDataReceived, SerialPort port)
+        {
+            try
+            {
+                onDataReceived.Invoke(port, new object[] { null });
+            }
+            catch (Exception)
+            {
+            }
         }
 
         static Thread pump;
