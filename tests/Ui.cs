@@ -46,6 +46,8 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             {
                 Messages.Clear();
                 answers.Clear();
+                shown.Clear();
+                closing.Clear();
                 answerError = null;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => Answer();
@@ -103,12 +105,7 @@ namespace sw_concentrador_1wire_setup_tool.Tests
         /// <summary>Lets the UI thread handle its pending messages for a while.</summary>
         public static void Pump(int milliseconds)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            WaitFor(() => false, milliseconds);
         }
 
         /// <summary>Pumps until the condition holds or the time runs out.</summary>
@@ -149,13 +146,15 @@ namespace sw_concentrador_1wire_setup_tool.Tests
         /// <summary>Pumps until no message box is open, as a user closes them all.</summary>
         public static bool WaitForMessageBoxes()
         {
-            return WaitFor(() => !Application.OpenForms.Cast<Form>().Any(form => form.Visible && messageText?.DeclaringType == form.GetType()));
+            return WaitFor(() => !Application.OpenForms.Cast<Form>().Any(form => form.Visible && IsMessageBox(form)));
         }
+
+        static bool IsMessageBox(Form form) => messageText != null && messageText.DeclaringType == form.GetType();
 
         static void Answer()
         {
             List<Form> forms = Application.OpenForms.Cast<Form>().Where(form => form.Visible).ToList();
-            List<Form> boxes = forms.Where(form => messageText != null && messageText.DeclaringType == form.GetType()).ToList();
+            List<Form> boxes = forms.Where(IsMessageBox).ToList();
             foreach (Form box in boxes.Where(box => !shown.ContainsKey(box)))
             {
                 shown[box] = DateTime.Now;
