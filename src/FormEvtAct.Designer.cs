@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace sw_concentrador_1wire_setup_tool
@@ -295,7 +296,7 @@ namespace sw_concentrador_1wire_setup_tool
         {
             //VERIFICA CADA PAR DE EVENTO E AÇÃO NA TABELA
             //E O REMOVE
-            foreach (ListViewItem listViewItem in listViewEvtAct.Items)
+            foreach (ListViewItem listViewItem in listViewEvtAct.Items.Cast<ListViewItem>().ToList())
             {
                 listViewEvtAct.Items.Remove(listViewItem);
             }

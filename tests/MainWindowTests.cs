@@ -173,6 +173,11 @@ namespace sw_concentrador_1wire_setup_tool.Tests
                 Ui.Click(evtAct, "buttonRemoveEvtAct");
                 Assert.Equal(new[] { FormEvtAct.eventos.C1W[3] }, list.Items.Cast<ListViewItem>().Select(item => item.Text));
 
+                Ui.Click(evtAct, "buttonAddEvtAct");
+                evtAct.comboBoxEvt.SelectedIndex = 0;
+                evtAct.comboBoxAct.SelectedIndex = 5;
+                Ui.Click(evtAct, "buttonAddEvtAct");
+                Assert.Equal(3, list.Items.Count);
                 Ui.Click(evtAct, "buttonClearEvtAct");
                 Assert.Empty(list.Items);
 
