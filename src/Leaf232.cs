@@ -1885,25 +1885,28 @@ namespace sw_concentrador_1wire_setup_tool
         }
 
         /// <summary>
-        /// Finds complete frames in the receive buffer by turning it into hex text and matching
-        /// from 01 to the nearest 04 that comes either at the end or right before another 01.
+        /// Finds complete frames in the receive buffer by turning it into hex text and matching,
+        /// two hex digits to a byte, from 01 to the nearest 04 that comes either at the end or
+        /// right before another 01.
         /// </summary>
         public void RegexHandleData(ref List<byte> data)
         {
-            // The lazy match takes the shortest candidate. The lookahead lets a frame end only
+            // The lazy match takes the shortest candidate. The lookbehind starts a frame only at
+            // a byte boundary and the frame takes whole bytes. The lookahead lets a frame end only
             // where the buffer ends or the next frame begins.
-            Regex re = new Regex(@"01(.+?)04(?=(\Z|01))");
+            Regex re = new Regex(@"(?<=^(..)*)01((..)+?)04(?=(\Z|01))");
             String str = FormSetup.ByteArrayToString(data.ToArray());
             MatchCollection mc = re.Matches(str);
 
+            // Limpa o que foi recebido
+            // Only the bytes up to the end of the last frame found are removed, before any frame
+            // is parsed. The first bytes of a next frame stay until the rest arrives. When nothing
+            // matches, the buffer is kept so more bytes can arrive.
+            if (mc.Count > 0) { data.RemoveRange(0, (mc[mc.Count - 1].Index + mc[mc.Count - 1].Length) / 2); }
+
             for (int i = 0; i < mc.Count; i++)
             {
-                // Limpa o que foi recebido
                 byte[] matchBytes = StringToByteArray(mc[i].Value);
-                // The whole buffer is cleared as soon as any frame is found, so leftover bytes
-                // after the last match are lost. When nothing matches, the buffer is kept so more
-                // bytes can arrive.
-                data.Clear();
                 // Parser gets the frame still escaped. It unescapes and checks the frame itself.
                 Parser(matchBytes);
             }

@@ -62,10 +62,18 @@ namespace sw_concentrador_1wire_setup_tool.Tests
             Assert.Equal(6, received.Count);
             Assert.Equal("________", form.labelSerialNumberValue.Text);
 
-            received.AddRange(frame.Skip(6));
+            // The next frame's first bytes arrive with the end of this one; its data 30 40 15 reads
+            // "304015" in hex, a 04 then a 01 across byte boundaries.
+            byte[] next = leaf232.Format_Message(new Leaf232.Command(4, 0x02, 0x1001, new byte[] { 0x00, 0x30, 0x40, 0x15 }));
+            received.AddRange(frame.Skip(6).Concat(next.Take(6)));
+            leaf232.RegexHandleData(ref received);
+            Assert.Equal(6, received.Count);
+            Assert.Equal("66051", form.labelSerialNumberValue.Text);
+
+            received.AddRange(next.Skip(6));
             leaf232.RegexHandleData(ref received);
             Assert.Empty(received);
-            Assert.Equal("66051", form.labelSerialNumberValue.Text);
+            Assert.Equal("3162133", form.labelSerialNumberValue.Text);
         });
     }
 }
