@@ -288,7 +288,7 @@ namespace sw_concentrador_1wire_setup_tool
             foreach (string port in ports) //para cada elemento (porta) do vetor
             {
                 //verifica se a porta ja não está na lista
-                if (comboBox.FindString(port) == -1)
+                if (comboBox.FindStringExact(port) == -1)
                 {
                     comboBox.Items.Add(port);
                 }
