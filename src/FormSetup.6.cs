@@ -23,6 +23,9 @@ namespace sw_concentrador_1wire_setup_tool {
                 MessageBox.Show("A tabela de Eventos e Ações pode conter até, no máximo, 80 pares de Evento e Ação.", "ATENÇÃO", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            // The button stays disabled until both exchanges are done, so a click handled by the
+            // DoEvents calls below cannot start another send on the same port and reply signal.
+            controlEnable(buttonEnviarCFG, false);
 
             //Obtém parametros da UI
             Config groupBoxConfigs = ReadConfigFromUI();
@@ -308,8 +311,8 @@ namespace sw_concentrador_1wire_setup_tool {
             //delay
             Thread.Sleep(500);
             // Handles pending window messages so the form repaints after the blocking wait and
-            // pause. Any click queued in the meantime is handled here too, including another click
-            // on this button.
+            // pause. Any click queued in the meantime is handled here too; this button is disabled,
+            // so a click on it is dropped.
             Application.DoEvents();
 
 
@@ -1220,6 +1223,9 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             Application.DoEvents();
+            // Enabled again only while the port is still open: a Desconectar handled above has
+            // closed it.
+            controlEnable(buttonEnviarCFG, serial.IsOpen);
 
             //verifica se concluiu configuração
             string msgErro = null;
