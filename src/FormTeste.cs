@@ -66,10 +66,13 @@ namespace sw_concentrador_1wire_setup_tool
         private void FormTeste_Load(object sender, EventArgs e)
         {
             // Two events are created unsignalled, at index 0 for ACK and index 1 for REPORT. The
-            // list is static, so loading the form again appends more entries. Indexes 0 and 1
-            // still refer to the first pair.
-            manualReset.Add(new ManualResetEvent(false));
-            manualReset.Add(new ManualResetEvent(false));
+            // list is static, so they are created on the first load only and later loads reuse
+            // them.
+            if (manualReset.Count == 0)
+            {
+                manualReset.Add(new ManualResetEvent(false));
+                manualReset.Add(new ManualResetEvent(false));
+            }
         }
 
         public void reportEventHandler(string msg)
@@ -132,9 +135,10 @@ namespace sw_concentrador_1wire_setup_tool
             // The length is taken before appending so that Select covers only the new line. Only
             // that line is recoloured, and earlier lines keep their colours.
             int textOld = this.richTextBoxLOG.Text.Length;
-            // DateTime.Now is read three times, so a line written across a second boundary can mix
-            // two seconds. HH is the 24-hour clock.
-            string msgLog = $"[{DateTime.Now.ToString("HH")}:{DateTime.Now.ToString("mm")}:{DateTime.Now.ToString("ss")}]";
+            // DateTime.Now is read once, so hours, minutes and seconds are of the same moment. HH is
+            // the 24-hour clock.
+            DateTime now = DateTime.Now;
+            string msgLog = $"[{now.ToString("HH")}:{now.ToString("mm")}:{now.ToString("ss")}]";
             string text = $"{msgLog} - [{direction}][{type}]: {msg}\n";
             try
             {
