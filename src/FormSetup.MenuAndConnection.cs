@@ -4,8 +4,6 @@ using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using static sw_concentrador_1wire_setup_tool.Leaf232;
-using static sw_concentrador_1wire_setup_tool.Shared;
-using static sw_concentrador_1wire_setup_tool.Serial_CMD;
 
 using IniParser;
 using IniParser.Model;
@@ -540,8 +538,8 @@ namespace sw_concentrador_1wire_setup_tool
                         //Requisita Número de Série
                         Command cmd = new Command()
                         {
-                            Msg_type        = (byte)Command_Type.COMMAND,
-                            Cmd             = (ushort)SerialCMD.DEVICE_INFO_SERIAL,
+                            Msg_type        = (byte)msgType.READ,
+                            Cmd             = (ushort)cmdList.ReqInfo,
                             Data_len        = 0,
                         };
                         
@@ -549,7 +547,7 @@ namespace sw_concentrador_1wire_setup_tool
                         // The event is reset before the request is written. The wait below can
                         // then succeed only on a signal raised after this point, not on one left
                         // over from an earlier reply.
-                        manualReset[(int)ManualResetList.CONNECT].Reset();
+                        manualReset[REPORT].Reset();
                         serial.Write(buffer, 0, buffer.Length);
                         
                         bool ser_OK = false;
@@ -559,7 +557,7 @@ namespace sw_concentrador_1wire_setup_tool
                         // input until the wait ends.
                         for (int i = 0; i < 30; i++)
                         {
-                            ser_OK = manualReset[(int)ManualResetList.CONNECT].WaitOne(100);
+                            ser_OK = manualReset[REPORT].WaitOne(100);
                             if (ser_OK) break;
                         }
                         
@@ -570,22 +568,22 @@ namespace sw_concentrador_1wire_setup_tool
                         //Requisita Versão Firmware
                         cmd = new Command()
                         {
-                            Msg_type        = (byte)Command_Type.COMMAND,
-                            Cmd             = (ushort) SerialCMD.DEVICE_INFO_VERSION,
+                            Msg_type        = (byte)msgType.READ,
+                            Cmd             = (ushort)cmdList.ReqVersFwHw,
                             Data_len        = 0,
                         };
                         
                         buffer = leaf232.Format_Message(cmd);
-                        // The same CONNECT event is reused for the version reply, so it is reset
+                        // The same REPORT event is reused for the version reply, so it is reset
                         // again. Without the reset, the signal from the serial-number reply would
                         // satisfy this wait at once.
-                        manualReset[(int)ManualResetList.CONNECT].Reset();
+                        manualReset[REPORT].Reset();
                         serial.Write(buffer, 0, buffer.Length);
                          
                         bool ver_OK = false;
                         for (int i = 0; i < 30; i++)
                         {
-                            ver_OK = manualReset[(int)ManualResetList.CONNECT].WaitOne(100);
+                            ver_OK = manualReset[REPORT].WaitOne(100);
                             if (ver_OK) break;
                         }
                         
@@ -641,8 +639,8 @@ namespace sw_concentrador_1wire_setup_tool
             // allows writing to the port without an IsOpen check.
             Command cmd = new Command()
             {
-                Msg_type        = (byte)Command_Type.COMMAND,
-                Cmd             = (ushort)SerialCMD.SET_PARAMETERS_STOP,
+                Msg_type        = (byte)msgType.READ,
+                Cmd             = (ushort)cmdList.ConfigParams,
                 Data_len        = 0,
             };
             byte[] txBuffer = leaf232.Format_Message(cmd);
@@ -650,13 +648,13 @@ namespace sw_concentrador_1wire_setup_tool
 
             // Reset before writing, as in the connect handler, so only a reply to this request
             // ends the wait.
-            manualReset[(int)ManualResetList.CONNECT].Reset();
+            manualReset[REPORT].Reset();
             serial.Write(txBuffer, 0, txBuffer.Length);     //Envia dados
             
             //Aguarda Retorno Valido...
             for (int i = 0; i < 30; i++)
             {
-                readOK = manualReset[(int)ManualResetList.CONNECT].WaitOne(100);
+                readOK = manualReset[REPORT].WaitOne(100);
                 if (readOK) break;
             }
 
@@ -671,8 +669,8 @@ namespace sw_concentrador_1wire_setup_tool
             // reports its own result.
             cmd = new Command()
             {
-                Msg_type        = (byte)Command_Type.COMMAND,
-                Cmd             = (ushort)SerialCMD.SET_EVTACT_STOP,
+                Msg_type        = (byte)msgType.READ,
+                Cmd             = (ushort)cmdList.ConfigTabEvtAct,
                 Data_len        = 0,
             };
             txBuffer    = leaf232.Format_Message(cmd);
@@ -680,11 +678,11 @@ namespace sw_concentrador_1wire_setup_tool
 
 
             // The event is reset again so the parameters reply does not count as the table reply.
-            manualReset[(int)ManualResetList.CONNECT].Reset();
+            manualReset[REPORT].Reset();
             serial.Write(txBuffer, 0, txBuffer.Length);     //Envia dados
             for (int i = 0; i < 30; i++)
             {
-                readOK = manualReset[(int)ManualResetList.CONNECT].WaitOne(100);
+                readOK = manualReset[REPORT].WaitOne(100);
                 if (readOK) break;
             }
 

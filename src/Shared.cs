@@ -2,36 +2,6 @@ using System.Windows.Forms;
 
 namespace sw_concentrador_1wire_setup_tool
 {
-    public class Shared
-    {
-        /// <summary>
-        /// Message type of the requests the setup screen sends (Leaf232 READ, answered by a REPORT).
-        /// </summary>
-        public enum Command_Type : byte
-        {
-            COMMAND = 0x04
-        }
-
-        /// <summary>
-        /// Indexes of FormSetup.manualReset: 0 is released by an ACK, 1 by a REPORT.
-        /// </summary>
-        public enum ManualResetList
-        {
-            CONNECT = 1
-        }
-    }
-
-    public class Serial_CMD
-    {
-        public enum SerialCMD : ushort
-        {
-            DEVICE_INFO_SERIAL = 0x1001,
-            DEVICE_INFO_VERSION = 0x0005,
-            SET_PARAMETERS_STOP = 0x003A,
-            SET_EVTACT_STOP = 0x003B
-        }
-    }
-
     /// <summary>
     /// Sensor type of a 1-Wire channel, in the order of the channel combo boxes.
     /// </summary>
