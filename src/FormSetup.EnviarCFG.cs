@@ -11,7 +11,7 @@ namespace sw_concentrador_1wire_setup_tool {
         /// Sends the configuration as two commands in a fixed order. First 0x3A with the
         /// parameters, then an optional baud-rate switch on the host port, then 0x3B with the
         /// event-to-action table. Each write is followed by a wait of up to about 2 s on
-        /// manualReset[0], and a 500 ms pause separates the two, all on the UI thread. Success is
+        /// manualReset[ACK], and a 500 ms pause separates the two, all on the UI thread. Success is
         /// reported only when both waits were signaled.
         /// </summary>
         void buttonEnviarCFG_Click(object sender, EventArgs e) {
@@ -42,8 +42,8 @@ namespace sw_concentrador_1wire_setup_tool {
 
             //Configurar Parâmetros 
             Leaf232.Command msgCommand = new Leaf232.Command();
-            msgCommand.Msg_type = 8;	//Comando
-            msgCommand.Cmd = 0x3A;	//Configurar Parâmetros
+            msgCommand.Msg_type = (byte)Leaf232.msgType.WRITE;	//Comando
+            msgCommand.Cmd = (ushort)Leaf232.cmdList.ConfigParams;	//Configurar Parâmetros
             msgCommand.Data_len = 0;
             // 300 bytes leaves room to spare: the fields below fill exactly 160. That is 13 bytes
             // of general settings, 7 channel config bytes, 21 bytes of per-channel period
@@ -280,14 +280,14 @@ namespace sw_concentrador_1wire_setup_tool {
 
             // Reset before writing so that a signal left over from an earlier exchange cannot be
             // taken as the reply to this command.
-            manualReset[0].Reset();
+            manualReset[ACK].Reset();
             bool resetEvent1 = false;
             serial.Write(ArrayEnvio, 0, ArrayEnvio.Length);
             // Waits in 100 ms steps for at most 20 steps, about 2 s, blocking the UI thread.
-            // resetEvent1 stays false if manualReset[0] is not signaled in that time, and that
+            // resetEvent1 stays false if manualReset[ACK] is not signaled in that time, and that
             // false alone produces the parameter error message at the end.
             for (int count = 0; count < 20; count++) {
-                resetEvent1 = manualReset[0].WaitOne(100);
+                resetEvent1 = manualReset[ACK].WaitOne(100);
                 if (resetEvent1) { break; };
             }
 
@@ -318,8 +318,8 @@ namespace sw_concentrador_1wire_setup_tool {
 
             //Configura Tabela de Eventos e Ações
             msgCommand = new Leaf232.Command();
-            msgCommand.Msg_type = 8;	//Comando
-            msgCommand.Cmd = 0x3B;	//Envia uma lista de Eventos e Ações
+            msgCommand.Msg_type = (byte)Leaf232.msgType.WRITE;	//Comando
+            msgCommand.Cmd = (ushort)Leaf232.cmdList.ConfigTabEvtAct;	//Envia uma lista de Eventos e Ações
             msgCommand.Data_len = 0;
             // 900 bytes holds the counter header plus two bytes per pair. With a 103-byte header
             // that leaves room for 398 pairs. Writing past the end throws
@@ -1212,13 +1212,13 @@ namespace sw_concentrador_1wire_setup_tool {
             // signaled from that exchange. Resetting it here makes the wait below count only a
             // signal that comes after this second write. Without it, WaitOne could return true at
             // once.
-            manualReset[0].Reset();
+            manualReset[ACK].Reset();
             bool resetEvent2 = false;
             serial.Write(ArrayEnvio, 0, ArrayEnvio.Length);
             // The same 2 s wait as for the first command. resetEvent2 alone decides the
             // event-table error.
             for (int count = 0; count < 20; count++) {
-                resetEvent2 = manualReset[0].WaitOne(100);
+                resetEvent2 = manualReset[ACK].WaitOne(100);
                 if (resetEvent2) { break; };
             }
 

@@ -162,8 +162,8 @@ namespace sw_concentrador_1wire_setup_tool
             // Type 0x04 with no data bytes. The log line is written only when the frame was
             // actually written.
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x0E;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.AutoTeste;
             Command.Data_len = 0x00;
             byte[] format = leaf232.Format_Message(Command);
 
@@ -179,8 +179,8 @@ namespace sw_concentrador_1wire_setup_tool
             Leaf232.Command Command = new Leaf232.Command();
             // Type 0x08 with one data byte, where 0x01 turns the buzzer on. The off button sends
             // the same command with 0x00.
-            Command.Msg_type = 0x08;
-            Command.Cmd = 0x2C;
+            Command.Msg_type = (byte)Leaf232.msgType.WRITE;
+            Command.Cmd = (ushort)Leaf232.cmdList.ConfBuzzer;
             Command.Data_len = 0x01;
             Command.Data = new byte[1];
             Command.Data[0] = 0x01;
@@ -198,8 +198,8 @@ namespace sw_concentrador_1wire_setup_tool
         private void buttonBuzzerOff_Click(object sender, EventArgs e)
         {
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x08;
-            Command.Cmd = 0x2C;
+            Command.Msg_type = (byte)Leaf232.msgType.WRITE;
+            Command.Cmd = (ushort)Leaf232.cmdList.ConfBuzzer;
             Command.Data_len = 0x01;
             Command.Data = new byte[1];
             Command.Data[0] = 0x00;
@@ -217,8 +217,8 @@ namespace sw_concentrador_1wire_setup_tool
             Leaf232.Command Command = new Leaf232.Command();
             // This is the same command 0x2C as the buzzer on/off buttons, but sent with type 0x04
             // and no data.
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x2C;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.ConfBuzzer;
             Command.Data_len = 0x00;
             byte[] format = leaf232.Format_Message(Command);
 
@@ -233,8 +233,8 @@ namespace sw_concentrador_1wire_setup_tool
         {
             Leaf232.Command Command = new Leaf232.Command();
             // The frame carries no data bytes, so Data is left unset and Data_len is 0.
-            Command.Msg_type = 0x08;
-            Command.Cmd = 0x2E;
+            Command.Msg_type = (byte)Leaf232.msgType.WRITE;
+            Command.Cmd = (ushort)Leaf232.cmdList.RedefinirPadraoFabrica;
             Command.Data_len = 0x00;
             byte[] format = leaf232.Format_Message(Command);
 
@@ -252,8 +252,8 @@ namespace sw_concentrador_1wire_setup_tool
             formConfListaCartao.ShowDialog();
 
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x08;
-            Command.Cmd = 0x2F;
+            Command.Msg_type = (byte)Leaf232.msgType.WRITE;
+            Command.Cmd = (ushort)Leaf232.cmdList.ConfCardList;
             Command.Data_len = 0x01;
             Command.Data = new byte[1];
 
@@ -281,10 +281,10 @@ namespace sw_concentrador_1wire_setup_tool
         private void buttonStatusListaCartao_Click(object sender, EventArgs e)
         {
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x04;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
             // This is the same command 0x2F as the card-list configuration, but sent with type
             // 0x04 and no data.
-            Command.Cmd = 0x2F;
+            Command.Cmd = (ushort)Leaf232.cmdList.ConfCardList;
             Command.Data_len = 0x00;
             byte[] format = leaf232.Format_Message(Command);
 
@@ -298,8 +298,8 @@ namespace sw_concentrador_1wire_setup_tool
         private void buttonNumCards_Click(object sender, EventArgs e)
         {
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x32;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.NumberOfCards;
             Command.Data_len = 0x00;
             byte[] format = leaf232.Format_Message(Command);
 
@@ -314,8 +314,8 @@ namespace sw_concentrador_1wire_setup_tool
         {
             Leaf232.Command Command = new Leaf232.Command();
             // The single data byte selects output 1.
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x36;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.Saidas;
             Command.Data = new byte[1];
             Command.Data_len = 0x01;
             Command.Data[0] = 0x01;
@@ -333,8 +333,8 @@ namespace sw_concentrador_1wire_setup_tool
             formSaidas.ShowDialog();
 
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x08;
-            Command.Cmd = 0x36;
+            Command.Msg_type = (byte)Leaf232.msgType.WRITE;
+            Command.Cmd = (ushort)Leaf232.cmdList.Saidas;
             // Byte 0 is the output number (1) and byte 1 is its state. The state stays 0 if
             // neither radio is checked.
             Command.Data = new byte[2];
@@ -365,8 +365,8 @@ namespace sw_concentrador_1wire_setup_tool
         private void buttonReqIgnição_Click(object sender, EventArgs e)
         {
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x3C;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.Ignicao;
             Command.Data_len = 0x00;
             byte[] format = leaf232.Format_Message(Command);
 
@@ -382,8 +382,8 @@ namespace sw_concentrador_1wire_setup_tool
             formWriteModoPassageiro.ShowDialog();
 
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x08;
-            Command.Cmd = 0x4B;
+            Command.Msg_type = (byte)Leaf232.msgType.WRITE;
+            Command.Cmd = (ushort)Leaf232.cmdList.ModoPassageiro;
             Command.Data_len = 0x04;
             Command.Data = new byte[4];
 
@@ -417,8 +417,8 @@ namespace sw_concentrador_1wire_setup_tool
             Leaf232.Command Command = new Leaf232.Command();
             // This is the same command 0x4B as the passenger-mode configuration, but sent with
             // type 0x04 and no data.
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x4B;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.ModoPassageiro;
             Command.Data_len = 0x00;
             byte[] format = leaf232.Format_Message(Command);
 
@@ -434,8 +434,8 @@ namespace sw_concentrador_1wire_setup_tool
             formReqIdentificacao.ShowDialog();
 
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x08;
-            Command.Cmd = 0x4C;
+            Command.Msg_type = (byte)Leaf232.msgType.WRITE;
+            Command.Cmd = (ushort)Leaf232.cmdList.ReqIdentificacao;
             Command.Data_len = 0x01;
             Command.Data = new byte[1];
             // The channel goes in the high nibble and login/logout in the low nibble. Channel 3
@@ -469,8 +469,8 @@ namespace sw_concentrador_1wire_setup_tool
             formReadModoPeriodico.ShowDialog();
 
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x4D;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.ModoPeriodico;
             Command.Data_len = 0x01;
             Command.Data = new byte[1];
             // Unlike identification and passenger mode, the channel index here is sent as the
@@ -495,8 +495,8 @@ namespace sw_concentrador_1wire_setup_tool
             Leaf232.Command Command = new Leaf232.Command();
             // This is the same command 0x4D as the status request, but with type 0x08 and a 4-byte
             // payload: channel, on/off, then the period high and low bytes.
-            Command.Msg_type = 0x08;
-            Command.Cmd = 0x4D;
+            Command.Msg_type = (byte)Leaf232.msgType.WRITE;
+            Command.Cmd = (ushort)Leaf232.cmdList.ModoPeriodico;
             Command.Data_len = 0x04;
             Command.Data = new byte[4];
 
@@ -539,8 +539,8 @@ namespace sw_concentrador_1wire_setup_tool
             formNumCanal.ShowDialog();
 
             Leaf232.Command Command = new Leaf232.Command();
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x4F;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.ReqLeituraSensor;
             Command.Data = new byte[1];
             Command.Data_len = 0x01;
             Command.Data[0] = (byte)formNumCanal.comboBoxCanal.SelectedIndex;
@@ -563,8 +563,8 @@ namespace sw_concentrador_1wire_setup_tool
             Leaf232.Command Command = new Leaf232.Command();
             // This uses type 0x04 with the channel as its only data byte, as the reading request
             // does, but with command 0x4E.
-            Command.Msg_type = 0x04;
-            Command.Cmd = 0x4E;
+            Command.Msg_type = (byte)Leaf232.msgType.READ;
+            Command.Cmd = (ushort)Leaf232.cmdList.ConfCanal1Wire;
             Command.Data = new byte[1];
             Command.Data_len = 0x01;
             Command.Data[0] = (byte)formNumCanal.comboBoxCanal.SelectedIndex;
