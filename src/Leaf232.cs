@@ -1041,8 +1041,8 @@ namespace sw_concentrador_1wire_setup_tool
                 // DATA starts at offset 6, right after CMD_L.
                 Array.Copy(rx.Msg, 6, rx.Rx_cmd.Data, 0, rx.Rx_cmd.Data_len);
 
-                // In the branches below, ACK replies call manualReset_Set(0) and REPORT replies
-                // call manualReset_Set(1) on the form that is waiting for them.
+                // In the branches below, ACK replies call manualReset_Set(ACK) and REPORT replies
+                // call manualReset_Set(REPORT) on the form that is waiting for them.
                 switch (rx.Rx_cmd.Cmd)
                 {
                     case (ushort)cmdList.ReqInfo:
@@ -1050,7 +1050,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormCartoes>().Count() > 0)
                             {
-                                FormCartoes.form.manualReset_Set(1);
+                                FormCartoes.form.manualReset_Set(FormSetup.REPORT);
                             }
                             int num;
                             // The serial number is 24 bits taken from Data[1..3], and Data[0] is
@@ -1059,7 +1059,7 @@ namespace sw_concentrador_1wire_setup_tool
                             num += rx.Rx_cmd.Data[2] << 8;
                             num += rx.Rx_cmd.Data[3];
                             // FormSetup.form is used here before the null test on the next line.
-                            FormSetup.form.manualReset_Set(1);
+                            FormSetup.form.manualReset_Set(FormSetup.REPORT);
                             if (FormSetup.form != null)
                             {
                                 FormSetup.form.labelSetValue(FormSetup.form.labelSerialNumberValue, num.ToString());
@@ -1072,21 +1072,21 @@ namespace sw_concentrador_1wire_setup_tool
                         if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
                         {
                             FormUpdate.firmware.comando = rx.Rx_cmd.Cmd;
-                            FormUpdate.form.manualReset_Set(0);
+                            FormUpdate.form.manualReset_Set(FormSetup.ACK);
                         }
                         break;
                     case (ushort)cmdList.ContinueUpdate:
                         if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
                         {
                             FormUpdate.firmware.comando = rx.Rx_cmd.Cmd;
-                            FormUpdate.form.manualReset_Set(0);
+                            FormUpdate.form.manualReset_Set(FormSetup.ACK);
                         }
                         break;
                     case (ushort)cmdList.CmdFirmware:
                         if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
                         {
                             FormUpdate.firmware.comando = rx.Rx_cmd.Cmd;
-                            FormUpdate.form.manualReset_Set(0);
+                            FormUpdate.form.manualReset_Set(FormSetup.ACK);
                         }
                         break;
                     case (ushort)cmdList.ReqVersFwHw:
@@ -1094,13 +1094,13 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormCartoes>().Count() > 0)
                             {
-                                FormCartoes.form.manualReset_Set(1);
+                                FormCartoes.form.manualReset_Set(FormSetup.REPORT);
                             }
                             // Versions are shown as "v" plus major and minor taken from single
                             // bytes. For example, 2 and 5 show as "v2.5".
                             string fw = "v" + rx.Rx_cmd.Data[0] + "." + rx.Rx_cmd.Data[1];
                             string hw = "v" + rx.Rx_cmd.Data[2] + "." + rx.Rx_cmd.Data[3];
-                            FormSetup.form.manualReset_Set(1);
+                            FormSetup.form.manualReset_Set(FormSetup.REPORT);
                             if (FormSetup.form != null)
                             {
                                 FormSetup.form.labelSetValue(FormSetup.form.labelFwVersionValue, fw);
@@ -1115,7 +1115,7 @@ namespace sw_concentrador_1wire_setup_tool
                             {
                                 string labelText = "Auto-Teste Solicitado";
                                 FormTeste.form.ackEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(0);
+                                FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
 
                         }
@@ -1176,7 +1176,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 labelText += " - Com o ID: " + idIbt;
 
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
 
@@ -1206,7 +1206,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 }
 
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         break;
@@ -1253,7 +1253,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 }
 
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
 
@@ -1274,7 +1274,7 @@ namespace sw_concentrador_1wire_setup_tool
                                     labelText = "Buzzer Desabilitado";
                                 }
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
@@ -1283,7 +1283,7 @@ namespace sw_concentrador_1wire_setup_tool
                             {
                                 string labelText = "Buzzer Configurado com Sucesso";
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(0);
+                                FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
                         break;
@@ -1305,7 +1305,7 @@ namespace sw_concentrador_1wire_setup_tool
                                     labelText = "Lista de Cartões Habilitada";
                                 }
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
@@ -1314,13 +1314,13 @@ namespace sw_concentrador_1wire_setup_tool
                             {
                                 string labelText = "Configuração da Lista de Cartões Realizada com Sucesso";
                                 FormTeste.form.ackEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(0);
+                                FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                             // The ACK also releases FormCartoes when it is open, because card list
                             // configuration can be started from either form.
                             if (Application.OpenForms.OfType<FormCartoes>().Count() > 0)
                             {
-                                FormCartoes.form.manualReset_Set(0);
+                                FormCartoes.form.manualReset_Set(FormSetup.ACK);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.NACK)
@@ -1339,7 +1339,7 @@ namespace sw_concentrador_1wire_setup_tool
                             {
                                 string labelText = "Padrão de Fábrica Redefinido com Sucesso!";
                                 FormTeste.form.ackEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(0);
+                                FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
                         break;
@@ -1348,7 +1348,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormCartoes>().Count() > 0)
                             {
-                                FormCartoes.form.manualReset_Set(0);
+                                FormCartoes.form.manualReset_Set(FormSetup.ACK);
                             }
 
                         }
@@ -1358,7 +1358,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormCartoes>().Count() > 0)
                             {
-                                FormCartoes.form.manualReset_Set(0);
+                                FormCartoes.form.manualReset_Set(FormSetup.ACK);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.NACK)
@@ -1401,7 +1401,7 @@ namespace sw_concentrador_1wire_setup_tool
                                     listofidhex.Add(FormCartoes.form.CardStringDecimalToStringHex(id.ToString()));
                                 }
                                 FormCartoes.form.WriteCardsToUI(listofcards, listofidhex);
-                                FormCartoes.form.manualReset_Set(1);
+                                FormCartoes.form.manualReset_Set(FormSetup.REPORT);
                             }
                         }
 
@@ -1414,7 +1414,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 // The count is a big-endian 16-bit value in Data[0..1].
                                 FormCartoes.cartoesEmbarcados = rx.Rx_cmd.Data[0] << 8 ;
                                 FormCartoes.cartoesEmbarcados += rx.Rx_cmd.Data[1];
-                                FormCartoes.form.manualReset_Set(1);
+                                FormCartoes.form.manualReset_Set(FormSetup.REPORT);
                             }
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
@@ -1424,7 +1424,7 @@ namespace sw_concentrador_1wire_setup_tool
 
                                 string labelText = "O Número de Cartões Na Lista Salva Na Memória é " + numCards + " Cartões";
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
 
@@ -1457,7 +1457,7 @@ namespace sw_concentrador_1wire_setup_tool
                                     labelText = "Saída " + numeroSaida + " INATIVA";
                                 }
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
@@ -1466,7 +1466,7 @@ namespace sw_concentrador_1wire_setup_tool
                             {
                                 string labelText = "Saída Configurada com Sucesso!";
                                 FormTeste.form.ackEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(0);
+                                FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
 
@@ -1478,9 +1478,9 @@ namespace sw_concentrador_1wire_setup_tool
                     case (ushort)cmdList.ConfigParams:
                         if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
                         {
-                            // On an ACK, FormSetup.manualReset[0] is set directly instead of going
-                            // through manualReset_Set.
-                            FormSetup.manualReset[0].Set();
+                            // On an ACK, FormSetup.manualReset[FormSetup.ACK] is set directly instead
+                            // of going through manualReset_Set.
+                            FormSetup.manualReset[FormSetup.ACK].Set();
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.REPORT)
                         {
@@ -1488,7 +1488,7 @@ namespace sw_concentrador_1wire_setup_tool
                             // ReadParametersFromDevice reads.
                             var device = ReadParametersFromDevice(ref rx);
 
-                            FormSetup.form.manualReset_Set(1);
+                            FormSetup.form.manualReset_Set(FormSetup.REPORT);
                             FormSetup.form.WriteParametersToUI(ref device);
                         }
                         break;
@@ -1496,7 +1496,7 @@ namespace sw_concentrador_1wire_setup_tool
                         // Tabela de Eventos X Ações
                         if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
                         {
-                            FormSetup.form.manualReset_Set(0);
+                            FormSetup.form.manualReset_Set(FormSetup.ACK);
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.REPORT)
                         {
@@ -1519,7 +1519,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 getPair(ref eventos, rx.Rx_cmd.Data[index], rx.Rx_cmd.Data[index + 1]);
                                 index += 2;
                             }
-                            FormSetup.form.manualReset_Set(1);
+                            FormSetup.form.manualReset_Set(FormSetup.REPORT);
                             FormSetup.form.WriteTableToUI(eventos);
                         }
                         break;
@@ -1582,7 +1582,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 }
 
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
@@ -1591,7 +1591,7 @@ namespace sw_concentrador_1wire_setup_tool
                             {
                                 string labelText = "Modo Passageiro Configurado com Sucesso";
                                 FormTeste.form.ackEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(0);
+                                FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.NACK)
@@ -1610,7 +1610,7 @@ namespace sw_concentrador_1wire_setup_tool
                             {
                                 string labelText = "Identificação Requisitada";
                                 FormTeste.form.ackEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(0);
+                                FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.NACK)
@@ -1644,7 +1644,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 }
 
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.ACK)
@@ -1653,7 +1653,7 @@ namespace sw_concentrador_1wire_setup_tool
                             {
                                 string labelText = "Modo Periódico Configurado com Sucesso";
                                 FormTeste.form.ackEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(0);
+                                FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.NACK)
@@ -1739,7 +1739,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 }
 
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         break;
@@ -1778,7 +1778,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 }
 
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         else if (rx.Rx_cmd.Msg_type == (byte)msgType.NACK)
@@ -1862,7 +1862,7 @@ namespace sw_concentrador_1wire_setup_tool
                                 }
 
                                 FormTeste.form.reportEventHandler(labelText);
-                                FormTeste.form.manualReset_Set(1);
+                                FormTeste.form.manualReset_Set(FormTeste.REPORT);
                             }
                         }
                         break;
