@@ -14,16 +14,16 @@ namespace sw_concentrador_1wire_setup_tool
         /// </summary>
         private void comboBoxCanal3Config_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The case numbers are positions in the combo box's item list, not values stored with
-            // the items. Reordering or inserting items in the designer changes which fields each
-            // entry turns on.
+            // The cases are TIPO_CANAL values compared with positions in the combo box's item list,
+            // not values stored with the items. Reordering or inserting items in the designer
+            // changes which fields each entry turns on.
             switch (comboBoxCanal3Config.SelectedIndex)
             {
                 // Indexes 0 and 4 share one branch, which blanks every caption and unit and
                 // disables every input. The numeric boxes are only disabled, so whatever values
                 // they held stay in them.
-                case 0:
-                case 4:
+                case (int)TIPO_CANAL.DESABILITADO:
+                case (int)TIPO_CANAL.DESCONHECIDO:
                     // Disabling the same check box twice in this branch does nothing more than
                     // doing it once.
                     controlEnable(this.checkBoxCanal3HabModoPass, false);
@@ -61,7 +61,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Index 1 clears the humidity and identification fields, then turns on the period
                 // and the two temperature limits.
-                case 1:
+                case (int)TIPO_CANAL.TEMPERATURA:
                     // The pass-mode check box is only enabled under index 3. Every other branch
                     // switches it off, so it can't stay active after the operator leaves that
                     // mode.
@@ -100,7 +100,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Index 2 is index 1 plus the two humidity limits. Only the identification fields
                 // and the pass-mode check box are cleared.
-                case 2:
+                case (int)TIPO_CANAL.TEMPERATURA_UMIDADE:
                     controlEnable(this.checkBoxCanal3HabModoPass, false);
                     labelSetValue(this.labelCanal3TimeoutIdLogin, "");
                     labelSetValue(this.labelCanal3TimeoutIdLoginUnit, "");
@@ -136,7 +136,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Index 3 clears the temperature and humidity limits and turns on the period plus
                 // the four identification timeouts, all in seconds.
-                case 3:
+                case (int)TIPO_CANAL.IDENTIFICACAO:
                     labelSetValue(this.labelCanal3TempMin, "");
                     labelSetValue(this.labelCanal3TempMinUnit, "");
                     controlEnable(this.numericUpDownCanal3TempMin, false);
@@ -192,8 +192,8 @@ namespace sw_concentrador_1wire_setup_tool
             {
                 // Same as channel 3: indexes 0 and 4 blank and disable every field but leave the
                 // numeric values in place.
-                case 0:
-                case 4:
+                case (int)TIPO_CANAL.DESABILITADO:
+                case (int)TIPO_CANAL.DESCONHECIDO:
                     controlEnable(this.checkBoxCanal4HabModoPass, false);
                     controlEnable(this.checkBoxCanal4HabLeitPeriod, false);
                     controlEnable(this.checkBoxCanal4HabModoPass, false);
@@ -227,7 +227,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Temperature limits and period only; humidity and identification fields are
                 // cleared.
-                case 1:
+                case (int)TIPO_CANAL.TEMPERATURA:
                     controlEnable(this.checkBoxCanal4HabModoPass, false);
                     labelSetValue(this.labelCanal4TimeoutIdLogin, "");
                     labelSetValue(this.labelCanal4TimeoutIdLoginUnit, "");
@@ -261,7 +261,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Temperature and humidity limits plus period; the identification timeouts and
                 // pass mode are cleared.
-                case 2:
+                case (int)TIPO_CANAL.TEMPERATURA_UMIDADE:
                     controlEnable(this.checkBoxCanal4HabModoPass, false);
                     labelSetValue(this.labelCanal4TimeoutIdLogin, "");
                     labelSetValue(this.labelCanal4TimeoutIdLoginUnit, "");
@@ -295,7 +295,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Identification timeouts and period; all temperature and humidity limits are
                 // cleared and pass mode is enabled.
-                case 3:
+                case (int)TIPO_CANAL.IDENTIFICACAO:
                     labelSetValue(this.labelCanal4TempMin, "");
                     labelSetValue(this.labelCanal4TempMinUnit, "");
                     controlEnable(this.numericUpDownCanal4TempMin, false);
@@ -344,8 +344,8 @@ namespace sw_concentrador_1wire_setup_tool
             {
                 // Indexes 0 and 4 disable everything on channel 5. Values already typed into the
                 // numeric boxes remain.
-                case 0:
-                case 4:
+                case (int)TIPO_CANAL.DESABILITADO:
+                case (int)TIPO_CANAL.DESCONHECIDO:
                     controlEnable(this.checkBoxCanal5HabModoPass, false);
                     controlEnable(this.checkBoxCanal5HabLeitPeriod, false);
                     controlEnable(this.checkBoxCanal5HabModoPass, false);
@@ -379,7 +379,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Temperature-only mode for channel 5: period and the two temperature limits are
                 // enabled.
-                case 1:
+                case (int)TIPO_CANAL.TEMPERATURA:
                     controlEnable(this.checkBoxCanal5HabModoPass, false);
                     labelSetValue(this.labelCanal5TimeoutIdLogin, "");
                     labelSetValue(this.labelCanal5TimeoutIdLoginUnit, "");
@@ -413,7 +413,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Temperature-and-humidity mode for channel 5: adds the humidity limits to the
                 // temperature set.
-                case 2:
+                case (int)TIPO_CANAL.TEMPERATURA_UMIDADE:
                     controlEnable(this.checkBoxCanal5HabModoPass, false);
                     labelSetValue(this.labelCanal5TimeoutIdLogin, "");
                     labelSetValue(this.labelCanal5TimeoutIdLoginUnit, "");
@@ -447,7 +447,7 @@ namespace sw_concentrador_1wire_setup_tool
                     break;
                 // Identification mode for channel 5: the only branch that enables the pass-mode
                 // check box and the timeout fields.
-                case 3:
+                case (int)TIPO_CANAL.IDENTIFICACAO:
                     labelSetValue(this.labelCanal5TempMin, "");
                     labelSetValue(this.labelCanal5TempMinUnit, "");
                     controlEnable(this.numericUpDownCanal5TempMin, false);
