@@ -16,11 +16,11 @@ namespace sw_concentrador_1wire_setup_tool
         {
             //Carrega os parâmetros da UI
             comboBoxIndex(comboBoxBaudSelect, parameters.baudrate);
-            numericUpDownValue(numericUpDownIgnDebON, (decimal)parameters.ignOnDeb);
-            numericUpDownValue(numericUpDownIgnDebOFF, (decimal)parameters.ignOffDeb);
+            numericUpDownValue(numericUpDownIgnDebON, parameters.ignOnDeb);
+            numericUpDownValue(numericUpDownIgnDebOFF, parameters.ignOffDeb);
 
             //Bloco das saidas
-            comboBoxIndex(formSaida.comboBoxSaidaModo, ((int)parameters.saidaModo - 1));
+            comboBoxIndex(formSaida.comboBoxSaidaModo, parameters.saidaModo - 1);
             // The output mode combo above receives saidaModo minus one, so a stored mode of 1
             // selects the first entry and a stored 3 the third. Here only a stored 1 checks the
             // start-enabled box. 0 or any other value leaves it unchecked.
@@ -34,9 +34,9 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formSaida.checkBoxSaidaIniciarHab, CheckState.Unchecked);
                     break;
             }
-            numericUpDownValue(formSaida.numericUpDownSaidaPeriodPWM, (decimal)parameters.saidaPeriodPWM);
-            numericUpDownValue(formSaida.numericUpDownSaidaDutyON, (decimal)parameters.saidaDutyCicle);
-            numericUpDownValue(formSaida.numericUpDownSaidaPeriodBloq, (decimal)parameters.saidaBloqPeriod);
+            numericUpDownValue(formSaida.numericUpDownSaidaPeriodPWM, parameters.saidaPeriodPWM);
+            numericUpDownValue(formSaida.numericUpDownSaidaDutyON, parameters.saidaDutyCicle);
+            numericUpDownValue(formSaida.numericUpDownSaidaPeriodBloq, parameters.saidaBloqPeriod);
 
             //Bloco dos canais
             if (parameters.canal0Config == 5)
@@ -48,7 +48,7 @@ namespace sw_concentrador_1wire_setup_tool
             }
             else
             {
-                comboBoxIndex(formCanais.comboBoxCanal0Config, (int)parameters.canal0Config);
+                comboBoxIndex(formCanais.comboBoxCanal0Config, parameters.canal0Config);
             }
             // Periodic reading is checked only for a stored 1. 0 or any other value unchecks it.
             switch (parameters.canal0HabLeitPeriod)
@@ -61,14 +61,14 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal0HabLeitPeriod, CheckState.Unchecked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal0Period, (decimal)parameters.canal0Period);
-            numericUpDownValue(formCanais.numericUpDownCanal0TempMax, (decimal)parameters.canal0TempMax);
-            numericUpDownValue(formCanais.numericUpDownCanal0TempMin, (decimal)parameters.canal0TempMin);
-            numericUpDownValue(formCanais.numericUpDownCanal0UmidMax, (decimal)parameters.canal0UmidMax);
-            numericUpDownValue(formCanais.numericUpDownCanal0UmidMin, (decimal)parameters.canal0UmidMin);
-            numericUpDownValue(formCanais.numericUpDownCanal0TimeoutIdLogin, (decimal)parameters.canal0TimeoutLogin);
-            numericUpDownValue(formCanais.numericUpDownCanal0TimeoutIdLogout, (decimal)parameters.canal0TimeoutLogout);
-            numericUpDownValue(formCanais.numericUpDownCanal0TimeoutIdPeriod, (decimal)parameters.canal0TimeoutPeriodic);
+            numericUpDownValue(formCanais.numericUpDownCanal0Period, parameters.canal0Period);
+            numericUpDownValue(formCanais.numericUpDownCanal0TempMax, parameters.canal0TempMax);
+            numericUpDownValue(formCanais.numericUpDownCanal0TempMin, parameters.canal0TempMin);
+            numericUpDownValue(formCanais.numericUpDownCanal0UmidMax, parameters.canal0UmidMax);
+            numericUpDownValue(formCanais.numericUpDownCanal0UmidMin, parameters.canal0UmidMin);
+            numericUpDownValue(formCanais.numericUpDownCanal0TimeoutIdLogin, parameters.canal0TimeoutLogin);
+            numericUpDownValue(formCanais.numericUpDownCanal0TimeoutIdLogout, parameters.canal0TimeoutLogout);
+            numericUpDownValue(formCanais.numericUpDownCanal0TimeoutIdPeriod, parameters.canal0TimeoutPeriodic);
             // This switch has no default, so a value other than 0 or 1 leaves the check box in
             // whatever state it already had.
             switch (parameters.canal0HabModPass)
@@ -80,7 +80,7 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal0HabModoPass, CheckState.Checked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal0TimeoutIdPass, (decimal)parameters.canal0TimeoutPass);
+            numericUpDownValue(formCanais.numericUpDownCanal0TimeoutIdPass, parameters.canal0TimeoutPass);
 
             if (parameters.canal1Config == 5)
             {
@@ -90,7 +90,7 @@ namespace sw_concentrador_1wire_setup_tool
             }
             else
             {
-                comboBoxIndex(formCanais.comboBoxCanal1Config, (int)parameters.canal1Config);
+                comboBoxIndex(formCanais.comboBoxCanal1Config, parameters.canal1Config);
             }
             switch (parameters.canal1HabLeitPeriod)
             {
@@ -102,14 +102,14 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal1HabLeitPeriod, CheckState.Unchecked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal1Period, (decimal)parameters.canal1Period);
-            numericUpDownValue(formCanais.numericUpDownCanal1TempMax, (decimal)parameters.canal1TempMax);
-            numericUpDownValue(formCanais.numericUpDownCanal1TempMin, (decimal)parameters.canal1TempMin);
-            numericUpDownValue(formCanais.numericUpDownCanal1UmidMax, (decimal)parameters.canal1UmidMax);
-            numericUpDownValue(formCanais.numericUpDownCanal1UmidMin, (decimal)parameters.canal1UmidMin);
-            numericUpDownValue(formCanais.numericUpDownCanal1TimeoutIdLogin, (decimal)parameters.canal1TimeoutLogin);
-            numericUpDownValue(formCanais.numericUpDownCanal1TimeoutIdLogout, (decimal)parameters.canal1TimeoutLogout);
-            numericUpDownValue(formCanais.numericUpDownCanal1TimeoutIdPeriod, (decimal)parameters.canal1TimeoutPeriodic);
+            numericUpDownValue(formCanais.numericUpDownCanal1Period, parameters.canal1Period);
+            numericUpDownValue(formCanais.numericUpDownCanal1TempMax, parameters.canal1TempMax);
+            numericUpDownValue(formCanais.numericUpDownCanal1TempMin, parameters.canal1TempMin);
+            numericUpDownValue(formCanais.numericUpDownCanal1UmidMax, parameters.canal1UmidMax);
+            numericUpDownValue(formCanais.numericUpDownCanal1UmidMin, parameters.canal1UmidMin);
+            numericUpDownValue(formCanais.numericUpDownCanal1TimeoutIdLogin, parameters.canal1TimeoutLogin);
+            numericUpDownValue(formCanais.numericUpDownCanal1TimeoutIdLogout, parameters.canal1TimeoutLogout);
+            numericUpDownValue(formCanais.numericUpDownCanal1TimeoutIdPeriod, parameters.canal1TimeoutPeriodic);
             // As for channel 0, a value other than 0 or 1 leaves the box unchanged.
             switch (parameters.canal1HabModPass)
             {
@@ -120,7 +120,7 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal1HabModoPass, CheckState.Checked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal1TimeoutIdPass, (decimal)parameters.canal1TimeoutPass);
+            numericUpDownValue(formCanais.numericUpDownCanal1TimeoutIdPass, parameters.canal1TimeoutPass);
 
             if (parameters.canal2Config == 5)
             {
@@ -130,7 +130,7 @@ namespace sw_concentrador_1wire_setup_tool
             }
             else
             {
-                comboBoxIndex(formCanais.comboBoxCanal2Config, (int)parameters.canal2Config);
+                comboBoxIndex(formCanais.comboBoxCanal2Config, parameters.canal2Config);
             }
             switch (parameters.canal2HabLeitPeriod)
             {
@@ -142,14 +142,14 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal2HabLeitPeriod, CheckState.Unchecked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal2Period, (decimal)parameters.canal2Period);
-            numericUpDownValue(formCanais.numericUpDownCanal2TempMax, (decimal)parameters.canal2TempMax);
-            numericUpDownValue(formCanais.numericUpDownCanal2TempMin, (decimal)parameters.canal2TempMin);
-            numericUpDownValue(formCanais.numericUpDownCanal2UmidMax, (decimal)parameters.canal2UmidMax);
-            numericUpDownValue(formCanais.numericUpDownCanal2UmidMin, (decimal)parameters.canal2UmidMin);
-            numericUpDownValue(formCanais.numericUpDownCanal2TimeoutIdLogin, (decimal)parameters.canal2TimeoutLogin);
-            numericUpDownValue(formCanais.numericUpDownCanal2TimeoutIdLogout, (decimal)parameters.canal2TimeoutLogout);
-            numericUpDownValue(formCanais.numericUpDownCanal2TimeoutIdPeriod, (decimal)parameters.canal2TimeoutPeriodic);
+            numericUpDownValue(formCanais.numericUpDownCanal2Period, parameters.canal2Period);
+            numericUpDownValue(formCanais.numericUpDownCanal2TempMax, parameters.canal2TempMax);
+            numericUpDownValue(formCanais.numericUpDownCanal2TempMin, parameters.canal2TempMin);
+            numericUpDownValue(formCanais.numericUpDownCanal2UmidMax, parameters.canal2UmidMax);
+            numericUpDownValue(formCanais.numericUpDownCanal2UmidMin, parameters.canal2UmidMin);
+            numericUpDownValue(formCanais.numericUpDownCanal2TimeoutIdLogin, parameters.canal2TimeoutLogin);
+            numericUpDownValue(formCanais.numericUpDownCanal2TimeoutIdLogout, parameters.canal2TimeoutLogout);
+            numericUpDownValue(formCanais.numericUpDownCanal2TimeoutIdPeriod, parameters.canal2TimeoutPeriodic);
             // As for channel 0, a value other than 0 or 1 leaves the box unchanged.
             switch (parameters.canal2HabModPass)
             {
@@ -160,7 +160,7 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal2HabModoPass, CheckState.Checked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal2TimeoutIdPass, (decimal)parameters.canal2TimeoutPass);
+            numericUpDownValue(formCanais.numericUpDownCanal2TimeoutIdPass, parameters.canal2TimeoutPass);
 
             if (parameters.canal3Config == 5)
             {
@@ -170,7 +170,7 @@ namespace sw_concentrador_1wire_setup_tool
             }
             else
             {
-                comboBoxIndex(formCanais.comboBoxCanal3Config, (int)parameters.canal3Config);
+                comboBoxIndex(formCanais.comboBoxCanal3Config, parameters.canal3Config);
             }
             switch (parameters.canal3HabLeitPeriod)
             {
@@ -182,14 +182,14 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal3HabLeitPeriod, CheckState.Unchecked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal3Period, (decimal)parameters.canal3Period);
-            numericUpDownValue(formCanais.numericUpDownCanal3TempMax, (decimal)parameters.canal3TempMax);
-            numericUpDownValue(formCanais.numericUpDownCanal3TempMin, (decimal)parameters.canal3TempMin);
-            numericUpDownValue(formCanais.numericUpDownCanal3UmidMax, (decimal)parameters.canal3UmidMax);
-            numericUpDownValue(formCanais.numericUpDownCanal3UmidMin, (decimal)parameters.canal3UmidMin);
-            numericUpDownValue(formCanais.numericUpDownCanal3TimeoutIdLogin, (decimal)parameters.canal3TimeoutLogin);
-            numericUpDownValue(formCanais.numericUpDownCanal3TimeoutIdLogout, (decimal)parameters.canal3TimeoutLogout);
-            numericUpDownValue(formCanais.numericUpDownCanal3TimeoutIdPeriod, (decimal)parameters.canal3TimeoutPeriodic);
+            numericUpDownValue(formCanais.numericUpDownCanal3Period, parameters.canal3Period);
+            numericUpDownValue(formCanais.numericUpDownCanal3TempMax, parameters.canal3TempMax);
+            numericUpDownValue(formCanais.numericUpDownCanal3TempMin, parameters.canal3TempMin);
+            numericUpDownValue(formCanais.numericUpDownCanal3UmidMax, parameters.canal3UmidMax);
+            numericUpDownValue(formCanais.numericUpDownCanal3UmidMin, parameters.canal3UmidMin);
+            numericUpDownValue(formCanais.numericUpDownCanal3TimeoutIdLogin, parameters.canal3TimeoutLogin);
+            numericUpDownValue(formCanais.numericUpDownCanal3TimeoutIdLogout, parameters.canal3TimeoutLogout);
+            numericUpDownValue(formCanais.numericUpDownCanal3TimeoutIdPeriod, parameters.canal3TimeoutPeriodic);
             // As for channel 0, a value other than 0 or 1 leaves the box unchanged.
             switch (parameters.canal3HabModPass)
             {
@@ -200,7 +200,7 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal3HabModoPass, CheckState.Checked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal3TimeoutIdPass, (decimal)parameters.canal3TimeoutPass);
+            numericUpDownValue(formCanais.numericUpDownCanal3TimeoutIdPass, parameters.canal3TimeoutPass);
 
             if (parameters.canal4Config == 5)
             {
@@ -210,7 +210,7 @@ namespace sw_concentrador_1wire_setup_tool
             }
             else
             {
-                comboBoxIndex(formCanais.comboBoxCanal4Config, (int)parameters.canal4Config);
+                comboBoxIndex(formCanais.comboBoxCanal4Config, parameters.canal4Config);
             }
             switch (parameters.canal4HabLeitPeriod)
             {
@@ -222,14 +222,14 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal4HabLeitPeriod, CheckState.Unchecked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal4Period, (decimal)parameters.canal4Period);
-            numericUpDownValue(formCanais.numericUpDownCanal4TempMax, (decimal)parameters.canal4TempMax);
-            numericUpDownValue(formCanais.numericUpDownCanal4TempMin, (decimal)parameters.canal4TempMin);
-            numericUpDownValue(formCanais.numericUpDownCanal4UmidMax, (decimal)parameters.canal4UmidMax);
-            numericUpDownValue(formCanais.numericUpDownCanal4UmidMin, (decimal)parameters.canal4UmidMin);
-            numericUpDownValue(formCanais.numericUpDownCanal4TimeoutIdLogin, (decimal)parameters.canal4TimeoutLogin);
-            numericUpDownValue(formCanais.numericUpDownCanal4TimeoutIdLogout, (decimal)parameters.canal4TimeoutLogout);
-            numericUpDownValue(formCanais.numericUpDownCanal4TimeoutIdPeriod, (decimal)parameters.canal4TimeoutPeriodic);
+            numericUpDownValue(formCanais.numericUpDownCanal4Period, parameters.canal4Period);
+            numericUpDownValue(formCanais.numericUpDownCanal4TempMax, parameters.canal4TempMax);
+            numericUpDownValue(formCanais.numericUpDownCanal4TempMin, parameters.canal4TempMin);
+            numericUpDownValue(formCanais.numericUpDownCanal4UmidMax, parameters.canal4UmidMax);
+            numericUpDownValue(formCanais.numericUpDownCanal4UmidMin, parameters.canal4UmidMin);
+            numericUpDownValue(formCanais.numericUpDownCanal4TimeoutIdLogin, parameters.canal4TimeoutLogin);
+            numericUpDownValue(formCanais.numericUpDownCanal4TimeoutIdLogout, parameters.canal4TimeoutLogout);
+            numericUpDownValue(formCanais.numericUpDownCanal4TimeoutIdPeriod, parameters.canal4TimeoutPeriodic);
             // As for channel 0, a value other than 0 or 1 leaves the box unchanged.
             switch (parameters.canal4HabModPass)
             {
@@ -240,7 +240,7 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal4HabModoPass, CheckState.Checked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal4TimeoutIdPass, (decimal)parameters.canal4TimeoutPass);
+            numericUpDownValue(formCanais.numericUpDownCanal4TimeoutIdPass, parameters.canal4TimeoutPass);
 
             if (parameters.canal5Config == 5)
             {
@@ -250,7 +250,7 @@ namespace sw_concentrador_1wire_setup_tool
             }
             else
             {
-                comboBoxIndex(formCanais.comboBoxCanal5Config, (int)parameters.canal5Config);
+                comboBoxIndex(formCanais.comboBoxCanal5Config, parameters.canal5Config);
             }
             switch (parameters.canal5HabLeitPeriod)
             {
@@ -262,14 +262,14 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal5HabLeitPeriod, CheckState.Unchecked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal5Period, (decimal)parameters.canal5Period);
-            numericUpDownValue(formCanais.numericUpDownCanal5TempMax, (decimal)parameters.canal5TempMax);
-            numericUpDownValue(formCanais.numericUpDownCanal5TempMin, (decimal)parameters.canal5TempMin);
-            numericUpDownValue(formCanais.numericUpDownCanal5UmidMax, (decimal)parameters.canal5UmidMax);
-            numericUpDownValue(formCanais.numericUpDownCanal5UmidMin, (decimal)parameters.canal5UmidMin);
-            numericUpDownValue(formCanais.numericUpDownCanal5TimeoutIdLogin, (decimal)parameters.canal5TimeoutLogin);
-            numericUpDownValue(formCanais.numericUpDownCanal5TimeoutIdLogout, (decimal)parameters.canal5TimeoutLogout);
-            numericUpDownValue(formCanais.numericUpDownCanal5TimeoutIdPeriod, (decimal)parameters.canal5TimeoutPeriodic);
+            numericUpDownValue(formCanais.numericUpDownCanal5Period, parameters.canal5Period);
+            numericUpDownValue(formCanais.numericUpDownCanal5TempMax, parameters.canal5TempMax);
+            numericUpDownValue(formCanais.numericUpDownCanal5TempMin, parameters.canal5TempMin);
+            numericUpDownValue(formCanais.numericUpDownCanal5UmidMax, parameters.canal5UmidMax);
+            numericUpDownValue(formCanais.numericUpDownCanal5UmidMin, parameters.canal5UmidMin);
+            numericUpDownValue(formCanais.numericUpDownCanal5TimeoutIdLogin, parameters.canal5TimeoutLogin);
+            numericUpDownValue(formCanais.numericUpDownCanal5TimeoutIdLogout, parameters.canal5TimeoutLogout);
+            numericUpDownValue(formCanais.numericUpDownCanal5TimeoutIdPeriod, parameters.canal5TimeoutPeriodic);
             // As for channel 0, a value other than 0 or 1 leaves the box unchanged.
             switch (parameters.canal5HabModPass)
             {
@@ -280,11 +280,11 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal5HabModoPass, CheckState.Checked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal5TimeoutIdPass, (decimal)parameters.canal5TimeoutPass);
+            numericUpDownValue(formCanais.numericUpDownCanal5TimeoutIdPass, parameters.canal5TimeoutPass);
 
             // Channel 6 uses its stored configuration as the index with no remapping. A stored 4
             // therefore selects index 4, and with it the wider temperature range below.
-            comboBoxIndex(formCanais.comboBoxCanal6Config, (int)parameters.canal6Config);
+            comboBoxIndex(formCanais.comboBoxCanal6Config, parameters.canal6Config);
 
             switch (parameters.canal6HabLeitPeriod)
             {
@@ -296,7 +296,7 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal6HabLeitPeriod, CheckState.Unchecked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal6Period, (decimal)parameters.canal6Period);
+            numericUpDownValue(formCanais.numericUpDownCanal6Period, parameters.canal6Period);
 
             // The range is chosen from the combo's current selection, so it depends on the index
             // set just above. Index 4 allows 400 to 5000, and any other index allows -55 to 125.
@@ -319,13 +319,13 @@ namespace sw_concentrador_1wire_setup_tool
             // NumericUpDown does not accept a Value outside its Minimum to Maximum range, so the
             // limits above must be in place before these two values are written. For example, 1000
             // fits 400 to 5000 but not -55 to 125.
-            numericUpDownValue(formCanais.numericUpDownCanal6TempMax, (decimal)parameters.canal6TempMax);
-            numericUpDownValue(formCanais.numericUpDownCanal6TempMin, (decimal)parameters.canal6TempMin);
-            numericUpDownValue(formCanais.numericUpDownCanal6UmidMax, (decimal)parameters.canal6UmidMax);
-            numericUpDownValue(formCanais.numericUpDownCanal6UmidMin, (decimal)parameters.canal6UmidMin);
-            numericUpDownValue(formCanais.numericUpDownCanal6TimeoutIdLogin, (decimal)parameters.canal6TimeoutLogin);
-            numericUpDownValue(formCanais.numericUpDownCanal6TimeoutIdLogout, (decimal)parameters.canal6TimeoutLogout);
-            numericUpDownValue(formCanais.numericUpDownCanal6TimeoutIdPeriod, (decimal)parameters.canal6TimeoutPeriodic);
+            numericUpDownValue(formCanais.numericUpDownCanal6TempMax, parameters.canal6TempMax);
+            numericUpDownValue(formCanais.numericUpDownCanal6TempMin, parameters.canal6TempMin);
+            numericUpDownValue(formCanais.numericUpDownCanal6UmidMax, parameters.canal6UmidMax);
+            numericUpDownValue(formCanais.numericUpDownCanal6UmidMin, parameters.canal6UmidMin);
+            numericUpDownValue(formCanais.numericUpDownCanal6TimeoutIdLogin, parameters.canal6TimeoutLogin);
+            numericUpDownValue(formCanais.numericUpDownCanal6TimeoutIdLogout, parameters.canal6TimeoutLogout);
+            numericUpDownValue(formCanais.numericUpDownCanal6TimeoutIdPeriod, parameters.canal6TimeoutPeriodic);
             // As for channel 0, a value other than 0 or 1 leaves the box unchanged.
             switch (parameters.canal6HabModPass)
             {
@@ -336,7 +336,7 @@ namespace sw_concentrador_1wire_setup_tool
                     checkBoxState(formCanais.checkBoxCanal6HabModoPass, CheckState.Checked);
                     break;
             }
-            numericUpDownValue(formCanais.numericUpDownCanal6TimeoutIdPass, (decimal)parameters.canal6TimeoutPass);
+            numericUpDownValue(formCanais.numericUpDownCanal6TimeoutIdPass, parameters.canal6TimeoutPass);
         }
 
         //Método para salvar as configurações selecionadas pela UI em arquivo .ini

@@ -58,7 +58,6 @@ namespace sw_concentrador_1wire_setup_tool
             // CheckState converts as Unchecked 0, Checked 1 and Indeterminate 2. The field is 0 or
             // 1 for a two-state box and reaches 2 only if the box allows the third state.
             config.parameters.saidaIniciarHab = (byte)(formSaida.checkBoxSaidaIniciarHab.CheckState);
-            config.parameters.saidaIniciarHab = (byte)(formSaida.checkBoxSaidaIniciarHab.CheckState);
             // The PWM period passes through the decimal to UInt16 cast: fractions are dropped and
             // values outside 0 to 65535 throw OverflowException.
             config.parameters.saidaPeriodPWM = (UInt16)(formSaida.numericUpDownSaidaPeriodPWM.Value);
@@ -82,7 +81,7 @@ namespace sw_concentrador_1wire_setup_tool
                 temp8 = 0;
                 // Writing 0 back keeps the screen and the record in step. Here the stored value
                 // comes from temp8, which is already 0, not from a second read of the control.
-                formCanais.comboBoxCanal0Config.SelectedIndex = (int)temp8;
+                formCanais.comboBoxCanal0Config.SelectedIndex = temp8;
             }
             else if (temp8 == 4)
             {
@@ -118,7 +117,7 @@ namespace sw_concentrador_1wire_setup_tool
             if ((temp8 < 0) || (temp8 > 4))
             {
                 temp8 = 0;
-                formCanais.comboBoxCanal1Config.SelectedIndex = (int)temp8;
+                formCanais.comboBoxCanal1Config.SelectedIndex = temp8;
             }
             else if (temp8 == 4)
             {
@@ -143,7 +142,7 @@ namespace sw_concentrador_1wire_setup_tool
             if ((temp8 < 0) || (temp8 > 4))
             {
                 temp8 = 0;
-                formCanais.comboBoxCanal2Config.SelectedIndex = (int)temp8;
+                formCanais.comboBoxCanal2Config.SelectedIndex = temp8;
             }
             else if (temp8 == 4)
             {
@@ -168,7 +167,7 @@ namespace sw_concentrador_1wire_setup_tool
             if ((temp8 < 0) || (temp8 > 4))
             {
                 temp8 = 0;
-                formCanais.comboBoxCanal3Config.SelectedIndex = (int)temp8;
+                formCanais.comboBoxCanal3Config.SelectedIndex = temp8;
             }
             else if (temp8 == 4)
             {
@@ -193,7 +192,7 @@ namespace sw_concentrador_1wire_setup_tool
             if ((temp8 < 0) || (temp8 > 4))
             {
                 temp8 = 0;
-                formCanais.comboBoxCanal4Config.SelectedIndex = (int)temp8;
+                formCanais.comboBoxCanal4Config.SelectedIndex = temp8;
             }
             else if (temp8 == 4)
             {
@@ -218,7 +217,7 @@ namespace sw_concentrador_1wire_setup_tool
             if ((temp8 < 0) || (temp8 > 4))
             {
                 temp8 = 0;
-                formCanais.comboBoxCanal5Config.SelectedIndex = (int)temp8;
+                formCanais.comboBoxCanal5Config.SelectedIndex = temp8;
             }
             else if (temp8 == 4)
             {
@@ -244,7 +243,7 @@ namespace sw_concentrador_1wire_setup_tool
             if ((temp8 < 0) || (temp8 > 5))
             {
                 temp8 = 0;
-                formCanais.comboBoxCanal6Config.SelectedIndex = (int)temp8;
+                formCanais.comboBoxCanal6Config.SelectedIndex = temp8;
             }
             // This value is read back from the control instead of from temp8. After a reset both
             // are 0, and otherwise both equal the selection, so the stored value is the same
