@@ -62,43 +62,43 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.ignOnDeb);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.ignOffDeb >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.ignOffDeb);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaModo);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaIniciarHab);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.saidaModo;
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.saidaIniciarHab;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaPeriodPWM >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaPeriodPWM);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaDutyCicle);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.saidaDutyCicle;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaBloqPeriod >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaBloqPeriod);
             // The config bytes for channels 0 to 6 come as one block, before any per-channel
             // settings.
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0Config);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1Config);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2Config);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3Config);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4Config);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5Config);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6Config);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal0Config;
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal1Config;
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal2Config;
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal3Config;
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal4Config;
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal5Config;
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal6Config;
             // From here the layout is per channel. Each channel sends its canalNHabLeitPeriod byte
             // followed by its 16-bit canalNPeriod, channel 0 first.
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0HabLeitPeriod);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal0HabLeitPeriod;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0Period >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0Period);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1HabLeitPeriod);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal1HabLeitPeriod;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1Period >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1Period);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2HabLeitPeriod);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal2HabLeitPeriod;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2Period >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2Period);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3HabLeitPeriod);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal3HabLeitPeriod;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3Period >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3Period);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4HabLeitPeriod);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal4HabLeitPeriod;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4Period >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4Period);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5HabLeitPeriod);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal5HabLeitPeriod;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5Period >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5Period);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6HabLeitPeriod);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal6HabLeitPeriod;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6Period >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6Period);
             int aux2;
@@ -213,7 +213,7 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutLogout);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutPeriodic >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0HabModPass);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal0HabModPass;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutPass >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutPass);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutLogin >> 8);
@@ -222,7 +222,7 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutLogout);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutPeriodic >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1HabModPass);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal1HabModPass;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutPass >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutPass);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutLogin >> 8);
@@ -231,7 +231,7 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutLogout);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutPeriodic >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2HabModPass);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal2HabModPass;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutPass >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutPass);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutLogin >> 8);
@@ -240,7 +240,7 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutLogout);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutPeriodic >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3HabModPass);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal3HabModPass;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutPass >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutPass);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutLogin >> 8);
@@ -249,7 +249,7 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutLogout);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutPeriodic >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4HabModPass);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal4HabModPass;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutPass >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutPass);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutLogin >> 8);
@@ -258,7 +258,7 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutLogout);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutPeriodic >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5HabModPass);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal5HabModPass;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutPass >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutPass);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutLogin >> 8);
@@ -267,7 +267,7 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutLogout);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutPeriodic >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6HabModPass);
+            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal6HabModPass;
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutPass >> 8);
             msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutPass);
 
@@ -347,7 +347,7 @@ namespace sw_concentrador_1wire_setup_tool {
                     // removing or reordering a loop must keep that match and keep the header
                     // length in step.
                     msgCommand.Data[0]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x00);//tipo do evento
+                    msgCommand.Data[msgCommand.Data_len++] = 0x00;//tipo do evento
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -356,7 +356,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.evtIgnOff.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[1]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x01);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x01;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -365,7 +365,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.evtCurtoSaida.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[2]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x02);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x02;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -375,7 +375,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[3]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x03);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x03;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -383,7 +383,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[4]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x04);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x04;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -391,7 +391,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[5]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x05);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x05;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -399,7 +399,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[6]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x06);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x06;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -407,7 +407,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[7]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x07);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x07;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -415,7 +415,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[8]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x08);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x08;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -423,7 +423,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[9]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x09);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x09;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -433,7 +433,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[10]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x0A);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x0A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -441,7 +441,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[11]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x0B);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x0B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -449,7 +449,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[12]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x0C);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x0C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -457,7 +457,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[13]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x0D);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x0D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -465,7 +465,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[14]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x0E);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x0E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -473,7 +473,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[15]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x0F);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x0F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -481,7 +481,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[16]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x10);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x10;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -491,7 +491,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[17]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x11);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x11;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -499,7 +499,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[18]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x12);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x12;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -507,7 +507,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[19]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x13);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x13;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -515,7 +515,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[20]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x14);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x14;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -523,7 +523,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[21]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x15);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x15;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -531,7 +531,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[22]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x16);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x16;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -539,7 +539,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[23]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x17);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x17;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -549,7 +549,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[24]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x18);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x18;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -557,7 +557,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[25]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x19);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x19;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -565,7 +565,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[26]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x1A);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x1A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -573,7 +573,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[27]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x1B);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x1B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -581,7 +581,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[28]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x1C);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x1C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -589,7 +589,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[29]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x1D);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x1D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -597,7 +597,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[30]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x1E);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x1E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -607,7 +607,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[31]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x1F);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x1F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -615,7 +615,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[32]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x20);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x20;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -623,7 +623,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[33]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x21);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x21;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -631,7 +631,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[34]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x22);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x22;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -639,7 +639,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[35]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x23);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x23;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -647,7 +647,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[36]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x24);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x24;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -655,7 +655,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[37]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x25);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x25;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -665,7 +665,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[38]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x26);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x26;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -673,7 +673,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[39]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x27);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x27;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -681,7 +681,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[40]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x28);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x28;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -689,7 +689,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[41]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x29);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x29;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -697,7 +697,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[42]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x2A);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x2A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -705,7 +705,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[43]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x2B);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x2B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -713,7 +713,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[44]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x2C);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x2C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -723,7 +723,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[45]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x2D);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x2D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -731,7 +731,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[46]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x2E);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x2E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -739,7 +739,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[47]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x2F);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x2F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -747,7 +747,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[48]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x30);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x30;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -755,7 +755,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[49]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x31);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x31;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -763,7 +763,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[50]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x32);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x32;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -771,7 +771,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[51]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x33);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x33;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -781,7 +781,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[52]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x34);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x34;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -789,7 +789,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[53]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x35);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x35;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -797,7 +797,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[54]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x36);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x36;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -805,7 +805,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[55]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x37);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x37;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -813,7 +813,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[56]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x38);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x38;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -821,7 +821,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[57]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x39);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x39;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -829,7 +829,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[58]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x3A);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x3A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -839,7 +839,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[59]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x3B);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x3B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -847,7 +847,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[60]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x3C);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x3C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -855,7 +855,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[61]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x3D);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x3D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -863,7 +863,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[62]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x3E);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x3E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -871,7 +871,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[63]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x3F);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x3F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -879,7 +879,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[64]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x40);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x40;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -887,7 +887,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[65]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x41);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x41;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -897,7 +897,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[66]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x42);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x42;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -905,7 +905,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[67]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x43);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x43;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -913,7 +913,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[68]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x44);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x44;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -921,7 +921,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[69]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x45);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x45;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -929,7 +929,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[70]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x46);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x46;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -937,7 +937,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[71]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x47);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x47;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -945,7 +945,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[72]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x48);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x48;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -955,7 +955,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[73]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x49);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x49;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -963,7 +963,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[74]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x4A);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x4A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -971,7 +971,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[75]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x4B);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x4B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -979,7 +979,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[76]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x4C);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x4C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -987,7 +987,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[77]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x4D);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x4D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -995,7 +995,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[78]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x4E);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x4E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1003,7 +1003,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[79]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x4F);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x4F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1013,7 +1013,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[80]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x50);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x50;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1021,7 +1021,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[81]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x51);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x51;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1029,7 +1029,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[82]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x52);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x52;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1037,7 +1037,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[83]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x53);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x53;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1045,7 +1045,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[84]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x54);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x54;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1053,7 +1053,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[85]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x55);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x55;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1061,7 +1061,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[86]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x56);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x56;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1071,7 +1071,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.concentMaxCo2.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[87]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x57);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x57;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1079,7 +1079,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.concentMinCo2.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[88]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x58);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x58;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1089,7 +1089,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[89]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x59);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x59;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1097,7 +1097,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[90]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x5A);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x5A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1105,7 +1105,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[91]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x5B);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x5B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1113,7 +1113,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[92]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x5C);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x5C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1121,7 +1121,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[93]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x5D);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x5D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1129,7 +1129,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[94]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x5E);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x5E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1137,7 +1137,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[95]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x5F);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x5F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1148,7 +1148,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal0FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[96]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x60);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x60;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1156,7 +1156,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal1FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[97]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x61);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x61;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1164,7 +1164,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal2FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[98]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x62);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x62;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1172,7 +1172,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal3FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[99]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x63);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x63;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1180,7 +1180,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal4FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[100]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x64);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x64;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1188,7 +1188,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal5FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[101]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x65);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x65;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
@@ -1196,7 +1196,7 @@ namespace sw_concentrador_1wire_setup_tool {
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
                 if (groupBoxConfigs.eventos.canal6FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[102]++;
-                    msgCommand.Data[msgCommand.Data_len++] = (byte)(0x66);
+                    msgCommand.Data[msgCommand.Data_len++] = 0x66;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
                 }
             }
