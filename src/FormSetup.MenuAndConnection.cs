@@ -429,9 +429,7 @@ namespace sw_concentrador_1wire_setup_tool
         {
             // Failure is reported through saveConfig's return value. This handler adds no
             // try/catch of its own.
-            bool ok = saveConfig();
-
-            if (ok == true)
+            if (saveConfig())
             {
                 MessageBox.Show("Arquivo salvo", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
