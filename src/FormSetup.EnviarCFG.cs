@@ -19,7 +19,7 @@ namespace sw_concentrador_1wire_setup_tool {
             if (formEvtAct.listViewEvtAct.Items.Count > 80) { //verifica se o número de Evt ultrapassa 80
                 // The check runs before anything is built or written, so an oversized table sends
                 // neither command. It counts the rows of listViewEvtAct, not the pairs built
-                // further down from groupBoxConfigs.eventos.
+                // further down from config.eventos.
                 MessageBox.Show("A tabela de Eventos e Ações pode conter até, no máximo, 80 pares de Evento e Ação.", "ATENÇÃO", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
@@ -28,14 +28,14 @@ namespace sw_concentrador_1wire_setup_tool {
             controlEnable(buttonEnviarCFG, false);
 
             //Obtém parametros da UI
-            Config groupBoxConfigs = ReadConfigFromUI();
+            Config config = ReadConfigFromUI();
 
             //verifica se alterou parametros de baudrate
             bool alterouBaudrate = false;
             // Both sides are list indexes, not rates. The comparison is made before the combo box
             // is changed further down. The result is kept here so the port switch can run only
             // after the first command has been written.
-            if (groupBoxConfigs.parameters.baudrate != comboBoxBaudRate.SelectedIndex) {
+            if (config.parameters.baudrate != comboBoxBaudRate.SelectedIndex) {
                 alterouBaudrate = true;
             }
 
@@ -55,221 +55,221 @@ namespace sw_concentrador_1wire_setup_tool {
             msgCommand.Data[msgCommand.Data_len++] = 0x01;//Com parâmetros
 
             // One byte, the same combo index compared above, not the rate itself.
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.baudrate;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.baudrate;
             // 16-bit fields go high byte first. Example: 1500 is sent as 0x05 0xDC. The byte cast
             // keeps only the low 8 bits, so anything above 65535 loses its upper part.
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.ignOnDeb >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.ignOnDeb);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.ignOffDeb >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.ignOffDeb);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.saidaModo;
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.saidaIniciarHab;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaPeriodPWM >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaPeriodPWM);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.saidaDutyCicle;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaBloqPeriod >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.saidaBloqPeriod);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.ignOnDeb >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.ignOnDeb);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.ignOffDeb >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.ignOffDeb);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.saidaModo;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.saidaIniciarHab;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.saidaPeriodPWM >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.saidaPeriodPWM);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.saidaDutyCicle;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.saidaBloqPeriod >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.saidaBloqPeriod);
             // The config bytes for channels 0 to 6 come as one block, before any per-channel
             // settings.
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal0Config;
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal1Config;
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal2Config;
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal3Config;
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal4Config;
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal5Config;
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal6Config;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal0Config;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal1Config;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal2Config;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal3Config;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal4Config;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal5Config;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal6Config;
             // From here the layout is per channel. Each channel sends its canalNHabLeitPeriod byte
             // followed by its 16-bit canalNPeriod, channel 0 first.
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal0HabLeitPeriod;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0Period >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0Period);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal1HabLeitPeriod;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1Period >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1Period);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal2HabLeitPeriod;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2Period >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2Period);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal3HabLeitPeriod;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3Period >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3Period);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal4HabLeitPeriod;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4Period >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4Period);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal5HabLeitPeriod;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5Period >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5Period);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal6HabLeitPeriod;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6Period >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6Period);
-            int aux2;
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal0HabLeitPeriod;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0Period >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0Period);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal1HabLeitPeriod;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1Period >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1Period);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal2HabLeitPeriod;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2Period >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2Period);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal3HabLeitPeriod;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3Period >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3Period);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal4HabLeitPeriod;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4Period >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4Period);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal5HabLeitPeriod;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5Period >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5Period);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal6HabLeitPeriod;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6Period >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6Period);
+            int limite;
             // Limits are sent as tenths in a 16-bit pair, high byte first. The cast truncates
             // toward zero, so 12.37 becomes 123 (0x00 0x7B). A negative limit goes as two's
             // complement: -5.5 becomes -55, bytes 0xFF 0xC9. Only the low 16 bits are sent, so the
             // scaled value has to fit in 16 bits. Each channel sends TempMax, TempMin, UmidMax,
             // UmidMin in that order, channel 0 first.
-            aux2 = (int)(groupBoxConfigs.parameters.canal0TempMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal0TempMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal0UmidMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal0UmidMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal1TempMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal1TempMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal1UmidMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal1UmidMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal2TempMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal2TempMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal2UmidMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal2UmidMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal3TempMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal3TempMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal3UmidMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal3UmidMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal4TempMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal4TempMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal4UmidMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal4UmidMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal5TempMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal5TempMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal5UmidMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal5UmidMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
+            limite = (int)(config.parameters.canal0TempMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal0TempMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal0UmidMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal0UmidMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal1TempMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal1TempMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal1UmidMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal1UmidMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal2TempMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal2TempMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal2UmidMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal2UmidMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal3TempMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal3TempMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal3UmidMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal3UmidMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal4TempMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal4TempMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal4UmidMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal4UmidMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal5TempMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal5TempMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal5UmidMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal5UmidMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
             // Only channel 6 has this branch. When its config byte is 4, the two temperature
             // limits are sent as whole numbers without the ×10 scaling, and the cast drops the
             // fraction. For example 1000.7 goes as 1000, bytes 0x03 0xE8. The humidity limits of
             // channel 6 stay scaled either way.
-            if (groupBoxConfigs.parameters.canal6Config != 4) {
-                aux2 = (int)(groupBoxConfigs.parameters.canal6TempMax * 10);
+            if (config.parameters.canal6Config != 4) {
+                limite = (int)(config.parameters.canal6TempMax * 10);
             } else {
-                aux2 = (int)(groupBoxConfigs.parameters.canal6TempMax);
+                limite = (int)(config.parameters.canal6TempMax);
             }
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            if (groupBoxConfigs.parameters.canal6Config != 4) {
-                aux2 = (int)(groupBoxConfigs.parameters.canal6TempMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            if (config.parameters.canal6Config != 4) {
+                limite = (int)(config.parameters.canal6TempMin * 10);
             } else {
-                aux2 = (int)(groupBoxConfigs.parameters.canal6TempMin);
+                limite = (int)(config.parameters.canal6TempMin);
             }
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal6UmidMax * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
-            aux2 = (int)(groupBoxConfigs.parameters.canal6UmidMin * 10);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2 >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(aux2);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal6UmidMax * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
+            limite = (int)(config.parameters.canal6UmidMin * 10);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(limite);
 
             // Nine bytes per channel, channels 0 to 6. First come TimeoutLogin, TimeoutLogout and
             // TimeoutPeriodic as 16-bit values. Then the single HabModPass byte, then TimeoutPass.
             // This block ends the payload at 160 bytes.
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutLogin >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutLogin);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutLogout >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutLogout);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutPeriodic >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal0HabModPass;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutPass >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal0TimeoutPass);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutLogin >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutLogin);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutLogout >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutLogout);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutPeriodic >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal1HabModPass;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutPass >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal1TimeoutPass);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutLogin >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutLogin);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutLogout >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutLogout);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutPeriodic >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal2HabModPass;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutPass >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal2TimeoutPass);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutLogin >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutLogin);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutLogout >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutLogout);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutPeriodic >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal3HabModPass;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutPass >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal3TimeoutPass);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutLogin >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutLogin);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutLogout >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutLogout);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutPeriodic >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal4HabModPass;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutPass >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal4TimeoutPass);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutLogin >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutLogin);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutLogout >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutLogout);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutPeriodic >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal5HabModPass;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutPass >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal5TimeoutPass);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutLogin >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutLogin);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutLogout >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutLogout);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutPeriodic >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutPeriodic);
-            msgCommand.Data[msgCommand.Data_len++] = groupBoxConfigs.parameters.canal6HabModPass;
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutPass >> 8);
-            msgCommand.Data[msgCommand.Data_len++] = (byte)(groupBoxConfigs.parameters.canal6TimeoutPass);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0TimeoutLogin >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0TimeoutLogin);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0TimeoutLogout >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0TimeoutLogout);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0TimeoutPeriodic >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0TimeoutPeriodic);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal0HabModPass;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0TimeoutPass >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal0TimeoutPass);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1TimeoutLogin >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1TimeoutLogin);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1TimeoutLogout >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1TimeoutLogout);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1TimeoutPeriodic >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1TimeoutPeriodic);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal1HabModPass;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1TimeoutPass >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal1TimeoutPass);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2TimeoutLogin >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2TimeoutLogin);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2TimeoutLogout >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2TimeoutLogout);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2TimeoutPeriodic >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2TimeoutPeriodic);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal2HabModPass;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2TimeoutPass >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal2TimeoutPass);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3TimeoutLogin >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3TimeoutLogin);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3TimeoutLogout >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3TimeoutLogout);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3TimeoutPeriodic >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3TimeoutPeriodic);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal3HabModPass;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3TimeoutPass >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal3TimeoutPass);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4TimeoutLogin >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4TimeoutLogin);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4TimeoutLogout >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4TimeoutLogout);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4TimeoutPeriodic >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4TimeoutPeriodic);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal4HabModPass;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4TimeoutPass >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal4TimeoutPass);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5TimeoutLogin >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5TimeoutLogin);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5TimeoutLogout >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5TimeoutLogout);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5TimeoutPeriodic >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5TimeoutPeriodic);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal5HabModPass;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5TimeoutPass >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal5TimeoutPass);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6TimeoutLogin >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6TimeoutLogin);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6TimeoutLogout >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6TimeoutLogout);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6TimeoutPeriodic >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6TimeoutPeriodic);
+            msgCommand.Data[msgCommand.Data_len++] = config.parameters.canal6HabModPass;
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6TimeoutPass >> 8);
+            msgCommand.Data[msgCommand.Data_len++] = (byte)(config.parameters.canal6TimeoutPass);
 
 
             // After the resize, Data.Length and Data_len agree on 160. No unused zero bytes from
@@ -281,26 +281,26 @@ namespace sw_concentrador_1wire_setup_tool {
             // Reset before writing so that a signal left over from an earlier exchange cannot be
             // taken as the reply to this command.
             manualReset[ACK].Reset();
-            bool resetEvent1 = false;
+            bool parametrosOK = false;
             serial.Write(ArrayEnvio, 0, ArrayEnvio.Length);
             // Waits in 100 ms steps for at most 20 steps, about 2 s, blocking the UI thread.
-            // resetEvent1 stays false if manualReset[ACK] is not signaled in that time, and that
+            // parametrosOK stays false if manualReset[ACK] is not signaled in that time, and that
             // false alone produces the parameter error message at the end.
             for (int count = 0; count < 20; count++) {
-                resetEvent1 = manualReset[ACK].WaitOne(100);
-                if (resetEvent1) { break; };
+                parametrosOK = manualReset[ACK].WaitOne(100);
+                if (parametrosOK) { break; };
             }
 
             //altera o BauRate se necessário BaudRate
             if (alterouBaudrate) {
                 // The switch comes after the parameters command and its wait, so that command
                 // travels at the old rate and the event table below goes at the new one. It runs
-                // whether or not resetEvent1 came back true.
+                // whether or not parametrosOK came back true.
                 serial.Close();
                 // parameters.baudrate is an index into the combo box list, not a bit rate. Setting
                 // SelectedIndex puts the matching entry into Text, and the next line reads that as
                 // the rate. An index outside the list throws here.
-                comboBoxBaudRate.SelectedIndex = groupBoxConfigs.parameters.baudrate;
+                comboBoxBaudRate.SelectedIndex = config.parameters.baudrate;
                 // Every entry of comboBoxBaudRate must be a plain integer such as 9600. Any other
                 // text makes Int32.Parse throw, and the port is left closed.
                 serial.BaudRate = Int32.Parse(comboBoxBaudRate.Text);
@@ -341,7 +341,7 @@ namespace sw_concentrador_1wire_setup_tool {
                 // means an entry written without its comma is not matched at all. An action listed
                 // twice still yields one pair. Pairs go out sorted by event code and then by
                 // action index, not in the order they were entered.
-                if (groupBoxConfigs.eventos.evtIgnOn.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.evtIgnOn.Contains("ac" + index.ToString() + ",")) {
                     // In every loop the event code and its counter slot are the same number. Code
                     // 0x00 counts in Data[0], and in general code k counts in Data[k]. Adding,
                     // removing or reordering a loop must keep that match and keep the header
@@ -354,7 +354,7 @@ namespace sw_concentrador_1wire_setup_tool {
 
             // evtIgnOff uses code 0x01 and counter Data[1].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.evtIgnOff.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.evtIgnOff.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[1]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x01;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -363,7 +363,7 @@ namespace sw_concentrador_1wire_setup_tool {
 
             // evtCurtoSaida uses code 0x02 and counter Data[2].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.evtCurtoSaida.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.evtCurtoSaida.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[2]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x02;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -373,7 +373,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0TempAcima to canal6TempAcima use codes 0x03 to 0x09 and counters Data[3] to
             // Data[9].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0TempAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[3]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x03;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -381,7 +381,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1TempAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[4]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x04;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -389,7 +389,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2TempAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[5]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x05;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -397,7 +397,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3TempAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[6]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x06;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -405,7 +405,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4TempAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[7]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x07;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -413,7 +413,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5TempAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[8]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x08;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -421,7 +421,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6TempAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6TempAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[9]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x09;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -431,7 +431,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0TempAbaixo to canal6TempAbaixo use codes 0x0A to 0x10 and counters Data[10] to
             // Data[16].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0TempAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[10]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x0A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -439,7 +439,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1TempAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[11]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x0B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -447,7 +447,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2TempAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[12]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x0C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -455,7 +455,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3TempAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[13]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x0D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -463,7 +463,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4TempAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[14]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x0E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -471,7 +471,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5TempAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[15]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x0F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -479,7 +479,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6TempAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6TempAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[16]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x10;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -489,7 +489,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0UmidAcima to canal6UmidAcima use codes 0x11 to 0x17 and counters Data[17] to
             // Data[23].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0UmidAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[17]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x11;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -497,7 +497,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1UmidAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[18]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x12;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -505,7 +505,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2UmidAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[19]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x13;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -513,7 +513,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3UmidAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[20]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x14;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -521,7 +521,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4UmidAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[21]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x15;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -529,7 +529,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5UmidAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[22]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x16;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -537,7 +537,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6UmidAcima.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6UmidAcima.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[23]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x17;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -547,7 +547,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0UmidAbaixo to canal6UmidAbaixo use codes 0x18 to 0x1E and counters Data[24] to
             // Data[30].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[24]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x18;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -555,7 +555,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[25]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x19;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -563,7 +563,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[26]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x1A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -571,7 +571,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[27]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x1B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -579,7 +579,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[28]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x1C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -587,7 +587,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[29]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x1D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -595,7 +595,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6UmidAbaixo.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[30]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x1E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -605,7 +605,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0IdLogin to canal6IdLogin use codes 0x1F to 0x25 and counters Data[31] to
             // Data[37].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0IdLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[31]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x1F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -613,7 +613,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1IdLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[32]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x20;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -621,7 +621,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2IdLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[33]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x21;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -629,7 +629,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3IdLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[34]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x22;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -637,7 +637,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4IdLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[35]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x23;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -645,7 +645,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5IdLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[36]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x24;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -653,7 +653,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6IdLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6IdLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[37]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x25;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -663,7 +663,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0IdLogout to canal6IdLogout use codes 0x26 to 0x2C and counters Data[38] to
             // Data[44].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0IdLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[38]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x26;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -671,7 +671,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1IdLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[39]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x27;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -679,7 +679,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2IdLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[40]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x28;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -687,7 +687,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3IdLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[41]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x29;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -695,7 +695,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4IdLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[42]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x2A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -703,7 +703,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5IdLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[43]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x2B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -711,7 +711,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6IdLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6IdLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[44]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x2C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -721,7 +721,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0IdPeriodic to canal6IdPeriodic use codes 0x2D to 0x33 and counters Data[45] to
             // Data[51].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0IdPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[45]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x2D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -729,7 +729,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1IdPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[46]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x2E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -737,7 +737,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2IdPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[47]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x2F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -745,7 +745,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3IdPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[48]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x30;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -753,7 +753,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4IdPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[49]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x31;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -761,7 +761,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5IdPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[50]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x32;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -769,7 +769,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6IdPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6IdPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[51]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x33;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -779,7 +779,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0TimeoutLogin to canal6TimeoutLogin use codes 0x34 to 0x3A and counters
             // Data[52] to Data[58].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[52]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x34;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -787,7 +787,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[53]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x35;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -795,7 +795,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[54]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x36;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -803,7 +803,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[55]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x37;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -811,7 +811,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[56]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x38;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -819,7 +819,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[57]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x39;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -827,7 +827,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6TimeoutLogin.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[58]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x3A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -837,7 +837,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0TimeoutLogout to canal6TimeoutLogout use codes 0x3B to 0x41 and counters
             // Data[59] to Data[65].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[59]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x3B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -845,7 +845,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[60]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x3C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -853,7 +853,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[61]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x3D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -861,7 +861,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[62]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x3E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -869,7 +869,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[63]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x3F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -877,7 +877,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[64]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x40;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -885,7 +885,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6TimeoutLogout.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[65]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x41;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -895,7 +895,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0TimeoutPeriodic to canal6TimeoutPeriodic use codes 0x42 to 0x48 and counters
             // Data[66] to Data[72].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[66]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x42;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -903,7 +903,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[67]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x43;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -911,7 +911,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[68]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x44;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -919,7 +919,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[69]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x45;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -927,7 +927,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[70]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x46;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -935,7 +935,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[71]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x47;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -943,7 +943,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6TimeoutPeriodic.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[72]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x48;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -953,7 +953,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0IdPass to canal6IdPass use codes 0x49 to 0x4F and counters Data[73] to
             // Data[79].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0IdPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[73]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x49;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -961,7 +961,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1IdPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[74]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x4A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -969,7 +969,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2IdPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[75]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x4B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -977,7 +977,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3IdPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[76]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x4C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -985,7 +985,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4IdPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[77]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x4D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -993,7 +993,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5IdPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[78]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x4E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1001,7 +1001,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6IdPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6IdPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[79]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x4F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1011,7 +1011,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0TimeoutPass to canal6TimeoutPass use codes 0x50 to 0x56 and counters Data[80]
             // to Data[86].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0TimeoutPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[80]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x50;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1019,7 +1019,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1TimeoutPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[81]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x51;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1027,7 +1027,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2TimeoutPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[82]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x52;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1035,7 +1035,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3TimeoutPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[83]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x53;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1043,7 +1043,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4TimeoutPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[84]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x54;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1051,7 +1051,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5TimeoutPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[85]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x55;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1059,7 +1059,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6TimeoutPass.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6TimeoutPass.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[86]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x56;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1069,7 +1069,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // concentMaxCo2 and concentMinCo2 are single events, not per channel. They use codes
             // 0x57 and 0x58 and counters Data[87] and Data[88].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.concentMaxCo2.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.concentMaxCo2.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[87]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x57;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1077,7 +1077,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.concentMinCo2.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.concentMinCo2.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[88]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x58;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1087,7 +1087,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // canal0RisingEdge to canal6RisingEdge use codes 0x59 to 0x5F and counters Data[89] to
             // Data[95].
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0RisingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[89]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x59;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1095,7 +1095,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1RisingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[90]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x5A;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1103,7 +1103,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2RisingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[91]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x5B;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1111,7 +1111,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3RisingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[92]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x5C;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1119,7 +1119,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4RisingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[93]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x5D;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1127,7 +1127,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5RisingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[94]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x5E;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1135,7 +1135,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6RisingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6RisingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[95]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x5F;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1146,7 +1146,7 @@ namespace sw_concentrador_1wire_setup_tool {
             // to Data[102]. Data[102] is the last counter, which is why the header needs at least
             // 103 bytes.
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal0FallingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal0FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[96]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x60;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1154,7 +1154,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal1FallingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal1FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[97]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x61;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1162,7 +1162,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal2FallingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal2FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[98]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x62;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1170,7 +1170,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal3FallingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal3FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[99]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x63;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1178,7 +1178,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal4FallingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal4FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[100]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x64;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1186,7 +1186,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal5FallingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal5FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[101]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x65;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1194,7 +1194,7 @@ namespace sw_concentrador_1wire_setup_tool {
             }
 
             for (int index = 0; index < FormEvtAct.acoes.C1W.Length; index++) {
-                if (groupBoxConfigs.eventos.canal6FallingEdge.Contains("ac" + index.ToString() + ",")) {
+                if (config.eventos.canal6FallingEdge.Contains("ac" + index.ToString() + ",")) {
                     msgCommand.Data[102]++;
                     msgCommand.Data[msgCommand.Data_len++] = 0x66;
                     msgCommand.Data[msgCommand.Data_len++] = (byte)(index);
@@ -1213,13 +1213,13 @@ namespace sw_concentrador_1wire_setup_tool {
             // signal that comes after this second write. Without it, WaitOne could return true at
             // once.
             manualReset[ACK].Reset();
-            bool resetEvent2 = false;
+            bool tabelaOK = false;
             serial.Write(ArrayEnvio, 0, ArrayEnvio.Length);
-            // The same 2 s wait as for the first command. resetEvent2 alone decides the
+            // The same 2 s wait as for the first command. tabelaOK alone decides the
             // event-table error.
             for (int count = 0; count < 20; count++) {
-                resetEvent2 = manualReset[ACK].WaitOne(100);
-                if (resetEvent2) { break; };
+                tabelaOK = manualReset[ACK].WaitOne(100);
+                if (tabelaOK) { break; };
             }
 
             Application.DoEvents();
@@ -1231,8 +1231,8 @@ namespace sw_concentrador_1wire_setup_tool {
             string msgErro = null;
             // Appending to a null string gives just the appended text. So msgErro stays null only
             // when both waits succeeded, and when both failed the two texts are joined in one box.
-            if (!resetEvent1) { msgErro += "Erro ao configurar Parâmetros\n!"; }
-            if (!resetEvent2) { msgErro += "Erro ao configurar Tabela de Eventos e Ações!"; }
+            if (!parametrosOK) { msgErro += "Erro ao configurar Parâmetros\n!"; }
+            if (!tabelaOK) { msgErro += "Erro ao configurar Tabela de Eventos e Ações!"; }
 
             // null here means both waits were signaled in time.
             if (msgErro != null) {
