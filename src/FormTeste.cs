@@ -108,28 +108,28 @@ namespace sw_concentrador_1wire_setup_tool
 
         public void MsgLOG(string msg, string type, string direction)
         {
-            Color blue;
+            Color color;
             // Any type not listed here, including ACK, is shown in purple.
             switch (type)
             {
                 case "COMANDO":
-                    blue = Color.Black;
+                    color = Color.Black;
                     break;
 
                 case "NACK":
-                    blue = Color.Red;
+                    color = Color.Red;
                     break;
 
                 case "REPORT":
-                    blue = Color.ForestGreen;
+                    color = Color.ForestGreen;
                     break;
 
                 case "BOOT":
-                    blue = Color.DodgerBlue;
+                    color = Color.DodgerBlue;
                     break;
 
                 default:
-                    blue = Color.Purple;
+                    color = Color.Purple;
                     break;
             }
             // The length is taken before appending so that Select covers only the new line. Only
@@ -146,7 +146,7 @@ namespace sw_concentrador_1wire_setup_tool
                 // A failure while appending or colouring is swallowed. The line may then keep the
                 // default colour, but logging never throws here.
                 this.richTextBoxLOG.Select(textOld, text.Length);
-                this.richTextBoxLOG.SelectionColor = blue;
+                this.richTextBoxLOG.SelectionColor = color;
             }
             catch
             {
@@ -514,12 +514,12 @@ namespace sw_concentrador_1wire_setup_tool
             }
 
             // Byte 2 e 3:
-            ushort ms = (ushort)formWriteModoPeriodico.numericUpDown1.Value;
+            ushort periodo = (ushort)formWriteModoPeriodico.numericUpDown1.Value;
             // The period goes out big-endian, MSB in byte 2. For example, 1500 is 0x05DC, so
             // Data[2] = 0x05 and Data[3] = 0xDC. The ushort cast keeps only the low 16 bits of the
             // up-down value.
-            Command.Data[2] = (byte)(ms >> 8 & 0x00FF); // MSB
-            Command.Data[3] = (byte)(ms & 0x00FF);      // LSB
+            Command.Data[2] = (byte)(periodo >> 8 & 0x00FF); // MSB
+            Command.Data[3] = (byte)(periodo & 0x00FF);      // LSB
 
             byte[] format = leaf232.Format_Message(Command);
             if (FormSetup.serial.IsOpen)
