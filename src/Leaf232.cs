@@ -1136,24 +1136,24 @@ namespace sw_concentrador_1wire_setup_tool
                                 string labelText;
                                 // The low nibble is the identification type and the high nibble is
                                 // the channel. For example, 0x31 means channel 3, login.
-                                byte letrasTypeId = (byte)(rx.Rx_cmd.Data[0] & 0x0F);
+                                byte tipoId = (byte)(rx.Rx_cmd.Data[0] & 0x0F);
                                 byte numCanalId = (byte)((rx.Rx_cmd.Data[0] & 0xF0) >> 4);
 
                                 labelText = "Canal " + numCanalId;
 
-                                if (letrasTypeId == 0x01)
+                                if (tipoId == 0x01)
                                 {
                                     labelText += " - A Identificação Foi Feita Durante um Login";
                                 }
-                                else if (letrasTypeId == 0x02)
+                                else if (tipoId == 0x02)
                                 {
                                     labelText += " - A Identificação Foi Feita Durante um Logout";
                                 }
-                                else if (letrasTypeId == 0x03)
+                                else if (tipoId == 0x03)
                                 {
                                     labelText += " - A Identificação Foi Periódica";
                                 }
-                                else if (letrasTypeId == 0x08)
+                                else if (tipoId == 0x08)
                                 {
                                     labelText += " - A Identificação é de Passageiro";
                                 }
@@ -1191,16 +1191,16 @@ namespace sw_concentrador_1wire_setup_tool
                                 // examined.
                                 BitArray bits = new BitArray(new byte[] { rx.Rx_cmd.Data[0] });
                                 string labelText = "";
-                                bool teste = false;
+                                bool falhou = false;
                                 for (int i = 0; i < 7; i++)
                                 {
                                     if (bits[i])
                                     {
                                         labelText += "Canal 1-Wire " + i + " Não Conseguiu Realizar Uma Leitura Com Sucesso ";
-                                        teste = true;
+                                        falhou = true;
                                     }
                                 }
-                                if (!teste)
+                                if (!falhou)
                                 {
                                     labelText = "Todos os Canais 1-Wire Ativo";
                                 }
@@ -1380,9 +1380,9 @@ namespace sw_concentrador_1wire_setup_tool
                                 int lastIndexPos = 0;
                                 // Data[0] is the number of cards, and each card is 6 bytes after
                                 // it. So Data has to hold 1 + 6·count bytes.
-                                int __numberOfCards = rx.Rx_cmd.Data[lastIndexPos++];
+                                int numberOfCards = rx.Rx_cmd.Data[lastIndexPos++];
 
-                                for (int j = 0; j < __numberOfCards; j++)
+                                for (int j = 0; j < numberOfCards; j++)
                                 {
                                     ulong id = rx.Rx_cmd.Data[lastIndexPos++];
                                     id <<= 8;
