@@ -44,7 +44,7 @@ namespace sw_concentrador_1wire_setup_tool
             this.comboBoxCanal0Config = new System.Windows.Forms.ComboBox();
             this.checkBoxCanal0HabLeitPeriod = new System.Windows.Forms.CheckBox();
             this.tabControlCanais = new System.Windows.Forms.TabControl();
-            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabPageCanal0 = new System.Windows.Forms.TabPage();
             this.groupBoxCanal0 = new System.Windows.Forms.GroupBox();
             this.labelCanal0UmidMinUnit = new System.Windows.Forms.Label();
             this.labelCanal0UmidMin = new System.Windows.Forms.Label();
@@ -259,7 +259,7 @@ namespace sw_concentrador_1wire_setup_tool
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCanal0TempMin)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCanal0Period)).BeginInit();
             this.tabControlCanais.SuspendLayout();
-            this.tabPage1.SuspendLayout();
+            this.tabPageCanal0.SuspendLayout();
             this.groupBoxCanal0.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCanal0UmidMin)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCanal0TempMax)).BeginInit();
@@ -604,7 +604,7 @@ namespace sw_concentrador_1wire_setup_tool
             // 
             // tabControlCanais
             // 
-            this.tabControlCanais.Controls.Add(this.tabPage1);
+            this.tabControlCanais.Controls.Add(this.tabPageCanal0);
             this.tabControlCanais.Controls.Add(this.tabPageCanal1);
             this.tabControlCanais.Controls.Add(this.tabPageCanal2);
             this.tabControlCanais.Controls.Add(this.tabPageCanal3);
@@ -617,17 +617,17 @@ namespace sw_concentrador_1wire_setup_tool
             this.tabControlCanais.Size = new System.Drawing.Size(514, 357);
             this.tabControlCanais.TabIndex = 32;
             // 
-            // tabPage1
+            // tabPageCanal0
             // 
-            this.tabPage1.Controls.Add(this.groupBoxCanal0);
-            this.tabPage1.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.tabPage1.Location = new System.Drawing.Point(4, 23);
-            this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage1.Size = new System.Drawing.Size(506, 330);
-            this.tabPage1.TabIndex = 0;
-            this.tabPage1.Text = "Canal 0";
-            this.tabPage1.UseVisualStyleBackColor = true;
+            this.tabPageCanal0.Controls.Add(this.groupBoxCanal0);
+            this.tabPageCanal0.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.tabPageCanal0.Location = new System.Drawing.Point(4, 23);
+            this.tabPageCanal0.Name = "tabPageCanal0";
+            this.tabPageCanal0.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageCanal0.Size = new System.Drawing.Size(506, 330);
+            this.tabPageCanal0.TabIndex = 0;
+            this.tabPageCanal0.Text = "Canal 0";
+            this.tabPageCanal0.UseVisualStyleBackColor = true;
             // 
             // groupBoxCanal0
             // 
@@ -3102,7 +3102,7 @@ namespace sw_concentrador_1wire_setup_tool
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCanal0TempMin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCanal0Period)).EndInit();
             this.tabControlCanais.ResumeLayout(false);
-            this.tabPage1.ResumeLayout(false);
+            this.tabPageCanal0.ResumeLayout(false);
             this.groupBoxCanal0.ResumeLayout(false);
             this.groupBoxCanal0.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCanal0UmidMin)).EndInit();

@@ -50,12 +50,8 @@ namespace sw_concentrador_1wire_setup_tool
         /// </summary>
         public System.Windows.Forms.ComboBox comboBoxCanal0Config;
         public System.Windows.Forms.CheckBox checkBoxCanal0HabLeitPeriod;
-        /// <summary>
-        /// Channel 0 sits on tabPage1, while channels 1 to 6 sit on tabPageCanalN. Code that looks
-        /// up a tab by name has to allow for that.
-        /// </summary>
         public System.Windows.Forms.TabControl tabControlCanais;
-        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPageCanal0;
         private System.Windows.Forms.GroupBox groupBoxCanal0;
         public System.Windows.Forms.TabPage tabPageCanal1;
         private System.Windows.Forms.GroupBox groupBoxCanal1;
@@ -619,8 +615,7 @@ namespace sw_concentrador_1wire_setup_tool
 
 
         /// <summary>
-        /// Channel 0 handlers. Channel 0's controls sit on tabPage1, but the handler names still
-        /// follow the CanalN pattern.
+        /// Channel 0 handlers.
         /// </summary>
         private void numericUpDownCanal0Period_Enter(object sender, EventArgs e)
         {
