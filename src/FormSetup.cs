@@ -12,10 +12,6 @@ namespace sw_concentrador_1wire_setup_tool
         public  const bool DEBUGGING = true;
         public const int ACK = 0;
         public const int REPORT = 1;
-        
-
-
-        public const bool DEBBUGGING = false;
 
         private System.ComponentModel.IContainer components;
         private PictureBox pictureBox1;
