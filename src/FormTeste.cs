@@ -919,13 +919,10 @@ namespace sw_concentrador_1wire_setup_tool
 
         }
 
-        public delegate void Delegate_controlChangeText(Control control, string text);
-        public delegate void Delegate_EnableOrDisableControl(Control control, bool state);
         /// <summary>
         /// This matches MsgLOG so it can be passed to Invoke with an object[] of {msg, type,
         /// direction}.
         /// </summary>
         public delegate void Delegate_MsgLOG(string msg, string type, string direction);
-        public delegate void Delegate_setProgressBarValue(ProgressBar progressBar, int value);
     }
 }
