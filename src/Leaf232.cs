@@ -1113,8 +1113,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Auto-Teste Solicitado";
-                                FormTeste.form.ackEventHandler(labelText);
+                                FormTeste.form.ackEventHandler("Auto-Teste Solicitado");
                                 FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
 
@@ -1123,8 +1122,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Erro ao Solicitar Auto-Teste";
-                                FormTeste.form.nackEventHandler(labelText);
+                                FormTeste.form.nackEventHandler("Erro ao Solicitar Auto-Teste");
                             }
                         }
                         break;
@@ -1281,8 +1279,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Buzzer Configurado com Sucesso";
-                                FormTeste.form.reportEventHandler(labelText);
+                                FormTeste.form.reportEventHandler("Buzzer Configurado com Sucesso");
                                 FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
@@ -1312,8 +1309,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Configuração da Lista de Cartões Realizada com Sucesso";
-                                FormTeste.form.ackEventHandler(labelText);
+                                FormTeste.form.ackEventHandler("Configuração da Lista de Cartões Realizada com Sucesso");
                                 FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                             // The ACK also releases FormCartoes when it is open, because card list
@@ -1327,8 +1323,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Erro Ao Configurar Lista de Cartões";
-                                FormTeste.form.nackEventHandler(labelText);
+                                FormTeste.form.nackEventHandler("Erro Ao Configurar Lista de Cartões");
                             }
                         }
                         break;
@@ -1337,8 +1332,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Padrão de Fábrica Redefinido com Sucesso!";
-                                FormTeste.form.ackEventHandler(labelText);
+                                FormTeste.form.ackEventHandler("Padrão de Fábrica Redefinido com Sucesso!");
                                 FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
@@ -1464,8 +1458,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Saída Configurada com Sucesso!";
-                                FormTeste.form.ackEventHandler(labelText);
+                                FormTeste.form.ackEventHandler("Saída Configurada com Sucesso!");
                                 FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
@@ -1589,8 +1582,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Modo Passageiro Configurado com Sucesso";
-                                FormTeste.form.ackEventHandler(labelText);
+                                FormTeste.form.ackEventHandler("Modo Passageiro Configurado com Sucesso");
                                 FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
@@ -1598,8 +1590,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Erro ao Configurar Modo Passageiro";
-                                FormTeste.form.reportEventHandler(labelText);
+                                FormTeste.form.reportEventHandler("Erro ao Configurar Modo Passageiro");
                             }
                         }
                         break;
@@ -1608,8 +1599,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Identificação Requisitada";
-                                FormTeste.form.ackEventHandler(labelText);
+                                FormTeste.form.ackEventHandler("Identificação Requisitada");
                                 FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
@@ -1617,8 +1607,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Erro ao Requisitar Identificação";
-                                FormTeste.form.reportEventHandler(labelText);
+                                FormTeste.form.reportEventHandler("Erro ao Requisitar Identificação");
                             }
                         }
                         break;
@@ -1651,8 +1640,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Modo Periódico Configurado com Sucesso";
-                                FormTeste.form.ackEventHandler(labelText);
+                                FormTeste.form.ackEventHandler("Modo Periódico Configurado com Sucesso");
                                 FormTeste.form.manualReset_Set(FormTeste.ACK);
                             }
                         }
@@ -1660,8 +1648,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Erro ao Configurar Modo Periódico";
-                                FormTeste.form.nackEventHandler(labelText);
+                                FormTeste.form.nackEventHandler("Erro ao Configurar Modo Periódico");
                             }
                         }
                         break;
@@ -1785,8 +1772,7 @@ namespace sw_concentrador_1wire_setup_tool
                         {
                             if (Application.OpenForms.OfType<FormTeste>().Count() > 0)
                             {
-                                string labelText = "Erro ao Realizar Leitura";
-                                FormTeste.form.reportEventHandler(labelText);
+                                FormTeste.form.reportEventHandler("Erro ao Realizar Leitura");
                             }
                         }
                         break;
